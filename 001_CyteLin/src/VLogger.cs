@@ -1,0 +1,178 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace CyteLin
+{
+    public unsafe partial class VLogger : IDisposable
+    {
+        #region member attribute
+        /// <summary>
+        /// Default message ID for every overload that takes none; the constructor starts it at 0.
+        /// </summary>
+        private uint m_ucMessageID;
+        private Boolean m_bStackGatheringEnabled;
+        private String m_strLoggerName;
+        private CVLog* m_pLogger;
+        #endregion
+
+        #region default and copy constructor ,operator function,destructor
+        public VLogger()
+        {
+            // Runs before the native logger is allocated, so it must not depend on m_pLogger.
+            VLogInterface.ForClearingSystemErrorCode10041008("Dummy For clearing String handling Error code {0}", new object[] { 1 });
+            m_ucMessageID = 0;
+            m_bStackGatheringEnabled = true;
+            // Four bytes are reserved and then constructed in place. If the allocation returns
+            // null, m_pLogger stays null and every later call hands null to the native side.
+            CVLog* pMem = (CVLog*)Module1.@new(4u);
+            bool bConstructed = false;
+            CVLog* pLogger;
+            try
+            {
+                if (pMem != null)
+                    pLogger = Module1.new_CVLog(pMem);
+                else
+                    pLogger = (CyteLin.CVLog*)null;
+                bConstructed = true;
+            }
+            finally
+            {
+                // Construction threw before bConstructed was set, so the raw block is released
+                // here; the exception still propagates to the caller.
+                if (!bConstructed)
+                    Module1.delete((void*)pMem);
+            }
+            this.m_pLogger = pLogger;
+        }
+
+
+        /// <summary>
+        /// Copies the message ID, stack flag and name, but not m_pLogger, so each instance keeps
+        /// its own native logger. The name reaches the native logger only when it differs, and C#
+        /// compares the strings by value.
+        /// </summary>
+        public VLogger op_Assign(VLogger rhs)
+        {
+            this.m_ucMessageID = rhs.m_ucMessageID;
+            this.m_bStackGatheringEnabled = rhs.m_bStackGatheringEnabled;
+            if (m_strLoggerName != rhs.m_strLoggerName)
+            {
+                String t = rhs.m_strLoggerName;
+                m_strLoggerName = t;
+                VLogInterface.ChangeLoggerName(m_pLogger, t);
+            }
+            return this;
+        }
+
+        private void CleanUpLogger()
+        {
+            CyteLin.CVLog* pLogger = this.m_pLogger;
+            if (pLogger != (CyteLin.CVLog*)null)
+            {
+                // The destructor runs before the memory is released, the reverse of the
+                // constructor's allocate-then-construct order.
+                Module1.delete_CVLog(pLogger);
+                Module1.delete((void*)pLogger);
+            }
+        }
+
+        #endregion
+
+
+
+        #region public method
+
+        [System.Diagnostics.Conditional("VLOG"),
+        System.Diagnostics.Conditional("TRACE"),
+        System.Diagnostics.Conditional("DEBUG")]
+        public void ChangeLoggerName(String loggerName)
+        {
+            // Stores the name the interface returns, which need not be the argument passed in.
+            this.m_strLoggerName = VLogInterface.ChangeLoggerName(m_pLogger, loggerName);
+        }
+
+        [System.Diagnostics.Conditional("VLOG"),
+        System.Diagnostics.Conditional("TRACE"),
+        System.Diagnostics.Conditional("DEBUG")]
+        public void SetLoggingLevel(Int32 loggingLevel)
+        {
+            // The cast wraps negatives: -1 arrives as 4294967295.
+            Module1.VLOG_SetLoggingLevel(m_pLogger, (uint)loggingLevel);
+        }
+
+        public Int32 GetLoggingLevel()
+        {
+            // A native value above Int32.MaxValue comes back negative.
+            return (Int32)Module1.VLOG_GetLoggingLevel(m_pLogger);
+        }
+
+
+        [System.Diagnostics.Conditional("VLOG"),
+        System.Diagnostics.Conditional("TRACE"),
+        System.Diagnostics.Conditional("DEBUG")]
+        public void SetLoggingTarget(Int32 loggingTarget)
+        {
+            Module1.VLOG_SetLoggingTarget(m_pLogger, (uint)loggingTarget);
+        }
+        public Int32 GetLoggingTarget()
+        {
+            return (Int32)Module1.VLOG_GetLoggingTarget(m_pLogger);
+        }
+
+        [System.Diagnostics.Conditional("VLOG"),
+        System.Diagnostics.Conditional("TRACE"),
+        System.Diagnostics.Conditional("DEBUG")]
+        public void SetDisplayOption(Int32 dispOption)
+        {
+            Module1.VLOG_SetDisplayOption(m_pLogger, (uint)dispOption);
+        }
+
+        public Int32 GetDisplayOption()
+        {
+            return (Int32)Module1.VLOG_GetDisplayOption(m_pLogger);
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        #endregion
+
+        #region public properties
+
+        public uint MessageID
+        {
+            get { return this.m_ucMessageID; }
+            set { this.m_ucMessageID = value; }
+        }
+
+        public Boolean StackGatheringEnabled
+        {
+            get { return this.m_bStackGatheringEnabled; }
+            set { this.m_bStackGatheringEnabled = value; }
+        }
+        #endregion
+
+
+
+        #region protected method
+        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] Boolean disposing)
+        {
+            // Native memory is released only on an explicit Dispose; a false argument releases
+            // nothing.
+            if (disposing)
+            {
+                CyteLin.CVLog* m_pLogger = this.m_pLogger;
+                if (m_pLogger != (CyteLin.CVLog*)null)
+                {
+                    Module1.delete_CVLog(m_pLogger);
+                    Module1.delete((void*)m_pLogger);
+                }
+            }
+        }
+
+        #endregion
+    }
+}
