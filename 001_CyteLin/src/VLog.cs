@@ -15,7 +15,7 @@ namespace CyteLin
     /// defined in the calling project. Otherwise the call and the evaluation of its arguments are
     /// dropped when the caller is compiled.
     /// </summary>
-    public sealed class VLog
+    public unsafe sealed class VLog
     {
     	/// <summary>
     	/// Message id used by every overload that takes no messageID argument. It is one static

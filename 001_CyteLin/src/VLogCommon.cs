@@ -46,6 +46,37 @@ namespace CyteLin
             skipStackFramesFromBottom = skipFromBottom;
         }
 
+        /// <summary>
+        /// Level codes that VLog hands to SendLog.
+        /// </summary>
+        public const uint VLOG_TRACE = (uint)VLogLevel.Trace;
+        public const uint VLOG_DEBUG = (uint)VLogLevel.Debug;
+        public const uint VLOG_INFO = (uint)VLogLevel.Info;
+        public const uint VLOG_WARN = (uint)VLogLevel.Warn;
+        public const uint VLOG_ERROR = (uint)VLogLevel.Error;
+        public const uint VLOG_FATAL = (uint)VLogLevel.Fatal;
+
+        /// <summary>
+        /// Writes one record through the logger with this class's stack frame counts. Returns the
+        /// whole record text when returnOutput is true, else null.
+        /// </summary>
+        unsafe static public string SendLog(CVLog* pLogger, bool stackGatheringEnabled, int logType, uint logLevel, uint messageID,
+                                            string message, uint dumpLen, byte[] dumpData, bool screen, bool returnOutput)
+        {
+            return CVLog.SendLog(pLogger, stackGatheringEnabled, logType, logLevel, messageID, message, dumpLen, dumpData, screen, returnOutput,
+                                 skipStackFramesFromTop, skipStackFramesFromBottom);
+        }
+
+        unsafe static public string ChangeLoggerName(CVLog* pLogger, string loggerName)
+        {
+            return CVLog.ChangeLoggerName(pLogger, loggerName);
+        }
+
+        static public void AssertionMessageBox(bool enabled, string message, string text)
+        {
+            CVLog.AssertionMessageBox(enabled, message, text, DebuggerBreak, DebuggerLaunch);
+        }
+
         static public void SetVLogServerAddress(string address, ushort portNumber)
         {
             // The unmanaged copy is freed as soon as hn returns, so hn must copy the text if it
@@ -274,7 +305,7 @@ namespace CyteLin
             VLogInterface.SendLog(VLogCMInterface.hv(),
                                     VLogDiagnosticsTraceDebugControl.StackGatheringEnabled,
                                     ModuleIdDotNet,
-                                    (int)logLevel,
+                                    (uint)logLevel,
                                     VLogDiagnosticsTraceDebugControl.MessageID,
                                     message,
                                     0,
@@ -298,7 +329,7 @@ namespace CyteLin
             VLogInterface.SendLog(VLogCMInterface.hv(),
                                     VLogDiagnosticsTraceDebugControl.StackGatheringEnabled,
                                     ModuleIdDotNet,
-                                    (int)logLevel,
+                                    (uint)logLevel,
                                     VLogDiagnosticsTraceDebugControl.MessageID,
                                     message,
                                     0,

@@ -30,7 +30,7 @@ namespace CyteLin
 	the first argument you should specify in the function parameters should be a boolean value
 	Screen: (optional) Specifies that the log event will also be displayed on the screen.
  **/
-	public sealed class VLog
+	public sealed unsafe class VLog
 	{
 
     	/// <summary>

@@ -129,6 +129,35 @@ namespace CyteLin
         }
 
         /// <summary>
+        /// The trace hook, the logger VLog writes through.
+        /// </summary>
+        public static unsafe CVLog* LogContext {
+            get { return VLogNative.VLogGetTraceHook(); }
+        }
+
+        public static unsafe bool ShouldISendTheLog(CVLog* pLogger, VLogLevel level, uint messageID) {
+            return CVLog.IsLoggable(pLogger, (uint)level, messageID);
+        }
+
+        /// <summary>
+        /// Writes one record through the logger with this class's stack frame counts. Returns the
+        /// whole record text when returnOutput is true, else null.
+        /// </summary>
+        public static unsafe string SendLog(CVLog* pLogger, bool stackGatheringEnabled, int logType, int logLevel, uint messageID,
+                                            string message, uint dumpLen, byte[] dumpData, bool screen, bool returnOutput) {
+            return CVLog.SendLog(pLogger, stackGatheringEnabled, logType, (uint)logLevel, messageID, message, dumpLen, dumpData, screen, returnOutput,
+                                 skipStackFramesFromTop, skipStackFramesFromBottom);
+        }
+
+        public static unsafe string ChangeLoggerName(CVLog* pLogger, string loggerName) {
+            return CVLog.ChangeLoggerName(pLogger, loggerName);
+        }
+
+        public static void AssertionMessageBox(bool enabled, string message, string text) {
+            CVLog.AssertionMessageBox(enabled, message, text, DebuggerBreak, DebuggerLaunch);
+        }
+
+        /// <summary>
         /// The string is copied to unmanaged UTF-16 memory and freed right after the native call
         /// returns. The native side must therefore copy it rather than keep the pointer. If the
         /// native call throws, the buffer is not freed.
