@@ -1,5 +1,11 @@
 using System;
 using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Runtime.CompilerServices;
+using System.Text;
 using System.Text.RegularExpressions;
 using CyteLin;
 using Xunit;
@@ -91,6 +97,86 @@ namespace CyteLin.Tests
             Assert.Contains("[ASSERT] [ID:0] failed the detail", Output);
             Assert.DoesNotContain("after stop", Output);
             Assert.NotNull(Debug.Listeners["Default"]);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static void LogFromHelper()
+        {
+            VLog.LogInfoDump(1, 3, Encoding.ASCII.GetBytes("ABC"), "dump");
+        }
+
+        [Fact]
+        public void RecordShowsTheCutDumpAndTheCallSiteMovedBySkipStackFrames()
+        {
+            VLogCommon.SetDisplayOption(0x10 | 0x40);   // DISP_FUNCTION | DISP_FILENAME
+            VLogCommon.SetDisplayingDumpDataBytes(2);
+            VLogCommon.SkipStackFrames(1, 0);
+            LogFromHelper();
+
+            Assert.Matches(@"^\[EditionTests\.cs\(\d+\)\] \[CyteLin\.Tests\.EditionTests\.RecordShowsTheCutDumpAndTheCallSiteMovedBySkipStackFrames\] dump\r?\n    0000: 41 42  AB\r?\n$", Output);
+        }
+
+        [Fact]
+        public void OutputWindowWritesWhereMonoTraceListenerPoints()
+        {
+            VLogCommon.SetLoggingTarget(0x02);
+            string text = "to the output window " + Guid.NewGuid();
+            VLog.LogInfo(1, text);
+
+            Assert.Contains(text, File.ReadAllText(Environment.GetEnvironmentVariable("MONO_TRACE_LISTENER")));
+        }
+
+        [Fact]
+        public void EventLogEntryHasTheSourceSetHere()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "cytelin-events-" + Guid.NewGuid());
+            Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", "local:" + folder);
+            try
+            {
+                VLogCommon.SetWindowsEventSourceName("CyteLin002Tests");
+                VLogCommon.SetLoggingTarget(0x04);
+                VLog.LogError(1, "error");
+
+                EventLogEntry entry = new EventLog(EventLog.LogNameFromSourceName("CyteLin002Tests", ".")).Entries.Cast<EventLogEntry>().Single();
+                Assert.Equal(EventLogEntryType.Error, entry.EntryType);
+                Assert.EndsWith("[ERROR] [ID:1] error", entry.Message);
+            }
+            finally
+            {
+                VLogCommon.SetWindowsEventSourceName("CyteLin");
+                Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", null);
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void LogServerGetsTheRecordOnceAutoConnectionRetries()
+        {
+            TcpListener unused = new TcpListener(IPAddress.Loopback, 0);
+            unused.Start();
+            int port = ((IPEndPoint)unused.LocalEndpoint).Port;
+            unused.Stop();
+            VLogCommon.SetVLogServerAddress("127.0.0.1", (ushort)port);
+            VLogCommon.SetLoggingTarget(0x08);
+            VLog.LogInfo(1, "dropped");
+
+            TcpListener server = new TcpListener(IPAddress.Loopback, port);
+            server.Start();
+            try
+            {
+                VLogCommon.SetVLogAutoConnection(true, 0);
+                VLog.LogInfo(2, "sent");
+                Assert.True(server.Server.Poll(5000000, SelectMode.SelectRead), "no connection");
+                using (TcpClient client = server.AcceptTcpClient())
+                {
+                    client.ReceiveTimeout = 5000;
+                    Assert.EndsWith("[INFO] [ID:2] sent", new StreamReader(client.GetStream()).ReadLine());
+                }
+            }
+            finally
+            {
+                server.Stop();
+            }
         }
     }
 }
