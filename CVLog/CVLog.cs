@@ -211,7 +211,9 @@ namespace CyteLin
             uint target = settings.m_uTarget;
             int levelIndex = LevelIndex(logLevel);
 
-            StackFrame[] frames = new StackTrace(true).GetFrames() ?? new StackFrame[0];
+            // The frames are gathered only for what shows them.
+            bool showFrames = stackGatheringEnabled || (display & (DISP_FUNCTION | DISP_FILEPATH | DISP_FILENAME)) != 0;
+            StackFrame[] frames = (showFrames ? new StackTrace(true).GetFrames() : null) ?? new StackFrame[0];
             int caller = CallerIndex(frames) + Math.Max(skipFromTop, 0);
             StackFrame frame = caller < frames.Length ? frames[caller] : null;
 
