@@ -1,5 +1,9 @@
 using System;
+using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using CyteLin;
 using Xunit;
 
@@ -35,6 +39,45 @@ namespace CyteLin.Tests
         protected string Output
         {
             get { return m_out.ToString(); }
+        }
+
+        // A port on 127.0.0.1 that nothing listens on.
+        protected static int FreePort()
+        {
+            TcpListener unused = new TcpListener(IPAddress.Loopback, 0);
+            unused.Start();
+            int port = ((IPEndPoint)unused.LocalEndpoint).Port;
+            unused.Stop();
+            return port;
+        }
+
+        // Waits at most five seconds for the core to connect, then reads the records it sends.
+        protected static StreamReader Accept(TcpListener server)
+        {
+            Assert.True(server.Server.Poll(5000000, SelectMode.SelectRead), "no connection");
+            TcpClient client = server.AcceptTcpClient();
+            client.ReceiveTimeout = 5000;
+            return new StreamReader(client.GetStream());
+        }
+
+        // Runs log with Mono's event log kept in a new folder and the given source, and returns
+        // the entries it left.
+        protected static EventLogEntry[] EventLogEntries(string source, Action log)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "cytelin-events-" + Guid.NewGuid());
+            Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", "local:" + folder);
+            try
+            {
+                VLogCommon.SetWindowsEventSourceName(source);
+                log();
+                return new EventLog(EventLog.LogNameFromSourceName(source, ".")).Entries.Cast<EventLogEntry>().ToArray();
+            }
+            finally
+            {
+                VLogCommon.SetWindowsEventSourceName("CyteLin");
+                Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", null);
+                Directory.Delete(folder, true);
+            }
         }
 
         public void Dispose()

@@ -15,15 +15,6 @@ namespace CyteLin.Tests
     /// </summary>
     public class TargetTests : LogTestBase
     {
-        // Waits at most five seconds for the core to connect, then reads the records it sends.
-        private static StreamReader Accept(TcpListener server)
-        {
-            Assert.True(server.Server.Poll(5000000, SelectMode.SelectRead), "no connection");
-            TcpClient client = server.AcceptTcpClient();
-            client.ReceiveTimeout = 5000;
-            return new StreamReader(client.GetStream());
-        }
-
         [Fact]
         public void OutputWindowWritesWhereMonoTraceListenerPoints()
         {
@@ -40,27 +31,17 @@ namespace CyteLin.Tests
         [Fact]
         public void EventLogEntryHasTheSourceAndTheTypeOfTheLevel()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "cytelin-events-" + Guid.NewGuid());
-            Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", "local:" + folder);
-            try
+            VLogCommon.SetLoggingTarget((int)EnumVLogTarget.WINDOWS_EVENT_LOG);
+            EventLogEntry[] entries = EventLogEntries("CyteLinTests", () =>
             {
-                VLogCommon.SetWindowsEventSourceName("CyteLinTests");
-                VLogCommon.SetLoggingTarget((int)EnumVLogTarget.WINDOWS_EVENT_LOG);
                 VLog.LogInfo(1, "info");
                 VLog.LogWarn(2, "warn");
                 VLog.LogFatal(3, "fatal");
+            });
 
-                EventLogEntry[] entries = new EventLog(EventLog.LogNameFromSourceName("CyteLinTests", ".")).Entries.Cast<EventLogEntry>().ToArray();
-                Assert.Equal(new[] { "CyteLinTests" }, entries.Select(e => e.Source).Distinct());
-                Assert.Equal(new[] { EventLogEntryType.Information, EventLogEntryType.Warning, EventLogEntryType.Error }, entries.Select(e => e.EntryType).ToArray());
-                Assert.EndsWith("[FATAL] [ID:3] fatal", entries[2].Message);
-            }
-            finally
-            {
-                VLogCommon.SetWindowsEventSourceName("CyteLin");
-                Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", null);
-                Directory.Delete(folder, true);
-            }
+            Assert.Equal(new[] { "CyteLinTests" }, entries.Select(e => e.Source).Distinct());
+            Assert.Equal(new[] { EventLogEntryType.Information, EventLogEntryType.Warning, EventLogEntryType.Error }, entries.Select(e => e.EntryType).ToArray());
+            Assert.EndsWith("[FATAL] [ID:3] fatal", entries[2].Message);
         }
 
         [Fact]
@@ -92,10 +73,7 @@ namespace CyteLin.Tests
         [Fact]
         public void AfterAFailedConnectOnlyAutoConnectionRetriesAndNotBeforeThePeriod()
         {
-            TcpListener unused = new TcpListener(IPAddress.Loopback, 0);
-            unused.Start();
-            int port = ((IPEndPoint)unused.LocalEndpoint).Port;
-            unused.Stop();
+            int port = FreePort();
             VLogCommon.SetVLogServerAddress("127.0.0.1", (ushort)port);
             VLogCommon.SetLoggingTarget((int)EnumVLogTarget.LOG_SERVER);
 

@@ -129,33 +129,17 @@ namespace CyteLin.Tests
         [Fact]
         public void EventLogEntryHasTheSourceSetHere()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "cytelin-events-" + Guid.NewGuid());
-            Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", "local:" + folder);
-            try
-            {
-                VLogCommon.SetWindowsEventSourceName("CyteLin002Tests");
-                VLogCommon.SetLoggingTarget(0x04);
-                VLog.LogError(1, "error");
+            VLogCommon.SetLoggingTarget(0x04);
+            EventLogEntry entry = EventLogEntries("CyteLin002Tests", () => VLog.LogError(1, "error")).Single();
 
-                EventLogEntry entry = new EventLog(EventLog.LogNameFromSourceName("CyteLin002Tests", ".")).Entries.Cast<EventLogEntry>().Single();
-                Assert.Equal(EventLogEntryType.Error, entry.EntryType);
-                Assert.EndsWith("[ERROR] [ID:1] error", entry.Message);
-            }
-            finally
-            {
-                VLogCommon.SetWindowsEventSourceName("CyteLin");
-                Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", null);
-                Directory.Delete(folder, true);
-            }
+            Assert.Equal(EventLogEntryType.Error, entry.EntryType);
+            Assert.EndsWith("[ERROR] [ID:1] error", entry.Message);
         }
 
         [Fact]
         public void LogServerGetsTheRecordOnceAutoConnectionRetries()
         {
-            TcpListener unused = new TcpListener(IPAddress.Loopback, 0);
-            unused.Start();
-            int port = ((IPEndPoint)unused.LocalEndpoint).Port;
-            unused.Stop();
+            int port = FreePort();
             VLogCommon.SetVLogServerAddress("127.0.0.1", (ushort)port);
             VLogCommon.SetLoggingTarget(0x08);
             VLog.LogInfo(1, "dropped");
@@ -166,12 +150,8 @@ namespace CyteLin.Tests
             {
                 VLogCommon.SetVLogAutoConnection(true, 0);
                 VLog.LogInfo(2, "sent");
-                Assert.True(server.Server.Poll(5000000, SelectMode.SelectRead), "no connection");
-                using (TcpClient client = server.AcceptTcpClient())
-                {
-                    client.ReceiveTimeout = 5000;
-                    Assert.EndsWith("[INFO] [ID:2] sent", new StreamReader(client.GetStream()).ReadLine());
-                }
+                using (StreamReader reader = Accept(server))
+                    Assert.EndsWith("[INFO] [ID:2] sent", reader.ReadLine());
             }
             finally
             {
