@@ -10,6 +10,7 @@ namespace CyteLin.Tests
         [Fact]
         public void DebugWriteLineGoesThroughTheDebugHookUntilStopListener()
         {
+            VLogCommon.SetDisplayOption((int)(EnumVLogDispOption.DISP_LEVEL | EnumVLogDispOption.DISP_MSGID | EnumVLogDispOption.DISP_FUNCTION));
             VLogDiagnosticsTraceDebugControl.MessageID = 4;
             VLogDiagnosticsTraceDebugControl.MessageLevel = VLogDiagnosticsTraceDebugControl.EnumLevels.VLogDebugLevel;
             VLogDiagnosticsTraceDebugControl.StartListener();
@@ -26,7 +27,8 @@ namespace CyteLin.Tests
             }
             Debug.WriteLine("after stop");
 
-            Assert.Contains("[DEBUG] [ID:4] through the listener", Output);
+            // The call site is the test's own line, past CyteLin and System.Diagnostics.
+            Assert.Contains("[DEBUG] [ID:4] [CyteLin.Tests.ListenerTests.DebugWriteLineGoesThroughTheDebugHookUntilStopListener] through the listener", Output);
             Assert.DoesNotContain("after stop", Output);
             Assert.NotNull(Debug.Listeners["Default"]);
             Assert.Null(Debug.Listeners["VLogTraceListener"]);

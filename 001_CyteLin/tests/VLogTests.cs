@@ -52,5 +52,15 @@ namespace CyteLin.Tests
             Assert.Equal("[INFO] [ID:5] shown" + Environment.NewLine, Output);
             Assert.Equal(-1, VLogCommon.GetLoggingLevel());
         }
+
+        [Fact]
+        public void ScreenFormWritesToTheConsoleWhateverTheTarget()
+        {
+            VLogCommon.SetLoggingTarget(0);
+            VLog.LogInfoScreen(1, "on screen");
+            VLog.LogInfo(2, "nowhere");
+
+            Assert.Matches(@"^\S+ \S+ \[INFO\] \[ID:1\] on screen\r?\n$", Output);
+        }
     }
 }
