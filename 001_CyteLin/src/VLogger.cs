@@ -73,6 +73,7 @@ namespace CyteLin
                 // constructor's allocate-then-construct order.
                 Module1.delete_CVLog(pLogger);
                 Module1.delete((void*)pLogger);
+                this.m_pLogger = null;
             }
         }
 
@@ -169,6 +170,8 @@ namespace CyteLin
                 {
                     Module1.delete_CVLog(m_pLogger);
                     Module1.delete((void*)m_pLogger);
+                    // A second Dispose, or a call after it, then finds no logger.
+                    this.m_pLogger = null;
                 }
             }
         }

@@ -38,5 +38,21 @@ namespace CyteLin.Tests
 
             Assert.Contains("[INFO] [ID:9] [worker] copied 1", Output);
         }
+
+        [Fact]
+        public void SecondDisposeFreesNothingAndLaterCallsFindNoLogger()
+        {
+            // Two rounds, so the second one's frees follow each other with nothing in between.
+            for (int round = 0; round < 2; round++)
+            {
+                VLogger logger = new VLogger();
+                logger.Dispose();
+                logger.Dispose();
+                logger.LogError(1, "after dispose");
+                Assert.Equal(0, logger.GetLoggingLevel());
+            }
+
+            Assert.Equal("", Output);
+        }
     }
 }
