@@ -395,6 +395,12 @@ namespace CyteLin
                 newListener.Name = "VLogTraceListener";
             }
 
+            // A second start before StopListener keeps the first one's backup and registration.
+            if (Debug.Listeners.Contains(newListener))
+            {
+                return;
+            }
+
             // In .NET Framework, Debug.Listeners is the same collection as Trace.Listeners, so
             // Trace output is rerouted too. The indexer returns null when no "Default" entry
             // exists, and StopListener then restores nothing.
@@ -424,6 +430,8 @@ namespace CyteLin
                 if (null != orgDefaultListener)
                 {
                     Debug.Listeners.Add(orgDefaultListener);
+                    // Restored once: a second stop adds it no more.
+                    orgDefaultListener = null;
                 }
             }
         }

@@ -46,8 +46,10 @@ namespace CyteLin
                 m_newListener.Name = "VLogTraceListener";
             }
 
-            // Calling this twice overwrites the saved default with null, because "Default" has
-            // already been removed. It also adds the listener a second time.
+            // A second start before StopListener keeps the first one's backup and registration.
+            if (Debug.Listeners.Contains(m_newListener))
+                return;
+
             m_orgDefaultListener = Debug.Listeners["Default"];
             Debug.Listeners.Remove("Default");
             Debug.Listeners.Add(m_newListener);
@@ -61,8 +63,11 @@ namespace CyteLin
                 Debug.Listeners.Remove("VLogTraceListener");
 
                 // Restores the saved default only if one existed when StartListener ran.
-                if (null != m_orgDefaultListener)
+                // Restored once: a second stop adds it no more.
+                if (null != m_orgDefaultListener) {
                     Debug.Listeners.Add(m_orgDefaultListener);
+                    m_orgDefaultListener = null;
+                }
             }
         }
 
