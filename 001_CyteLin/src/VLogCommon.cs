@@ -79,93 +79,94 @@ namespace CyteLin
 
         static public void SetVLogServerAddress(string address, ushort portNumber)
         {
-            // The unmanaged copy is freed as soon as hn returns, so hn must copy the text if it
-            // needs it later. A null address gives IntPtr.Zero, and freeing that does nothing.
+            // The unmanaged copy is freed as soon as VLogSetVLogServerAddress returns, so it must
+            // copy the text if it needs it later. A null address gives IntPtr.Zero, and freeing
+            // that does nothing.
             IntPtr csaddress = Marshal.StringToHGlobalUni(address);
-            unsafe { VLogCMInterface.hn((char*)csaddress.ToPointer(), portNumber); }
+            unsafe { VLogCMInterface.VLogSetVLogServerAddress((char*)csaddress.ToPointer(), portNumber); }
 
             Marshal.FreeHGlobal(csaddress);
         }
 
         static public void SetVLogAutoConnection([MarshalAs(UnmanagedType.U1)]bool enableAutoConnection, uint connectionPeriod)
         {
-            VLogCMInterface.il(enableAutoConnection, connectionPeriod);
+            VLogCMInterface.VLogSetVLogAutoConnection(enableAutoConnection, connectionPeriod);
         }
 
         static public void SetDisplayingDumpDataBytes(uint length)
         {
-            VLogCMInterface.hl(length);
+            VLogCMInterface.VLogSetDisplayingDumpDataBytes(length);
         }
 
         static public void SetWindowsEventSourceName(string sourceName)
         {
-            // Same lifetime rule as the server address: im sees the buffer only for the length of
-            // the call.
+            // Same lifetime rule as the server address: VLogSetWindowsEventSourceName sees the
+            // buffer only for the length of the call.
             IntPtr cssourceName = Marshal.StringToHGlobalUni(sourceName);
-            unsafe { VLogCMInterface.im((char*)cssourceName.ToPointer()); }
+            unsafe { VLogCMInterface.VLogSetWindowsEventSourceName((char*)cssourceName.ToPointer()); }
             Marshal.FreeHGlobal(cssourceName);
         }
 
         static public void SetLoggingLevel(int loggingLevel)
         {
-            // The level is written to both hv() and hw() so the two stay in step, while
-            // GetLoggingLevel reads only hw(). A negative level wraps in the uint cast, so -1
-            // becomes 4294967295.
-            unsafe { VLogCMInterface.ia(VLogCMInterface.hv(), (uint)loggingLevel); }
-            unsafe { VLogCMInterface.ia(VLogCMInterface.hw(), (uint)loggingLevel); }
+            // The level is written to both the debug hook and the trace hook so the two stay in
+            // step, while GetLoggingLevel reads only the trace hook. A negative level wraps in the
+            // uint cast, so -1 becomes 4294967295.
+            unsafe { VLogCMInterface.VLogSetLoggingLevel(VLogCMInterface.VLogGetDebugHook(), (uint)loggingLevel); }
+            unsafe { VLogCMInterface.VLogSetLoggingLevel(VLogCMInterface.VLogGetTraceHook(), (uint)loggingLevel); }
         }
 
         static public int GetLoggingLevel()
         {
-            unsafe { return (int)VLogCMInterface.ib(VLogCMInterface.hw()); }
+            unsafe { return (int)VLogCMInterface.VLogGetLoggingLevel(VLogCMInterface.VLogGetTraceHook()); }
         }
 
         static public void SetLoggingTarget(int loggingTarget)
         {
-            // Written to both hv() and hw(), read back only from hw(); negative values wrap as in
+            // Written to both hooks, read back only from the trace hook; negative values wrap as in
             // SetLoggingLevel.
-            unsafe { VLogCMInterface.ic(VLogCMInterface.hv(), (uint)loggingTarget); }
-            unsafe { VLogCMInterface.ic(VLogCMInterface.hw(), (uint)loggingTarget); }
+            unsafe { VLogCMInterface.VLogSetLoggingTarget(VLogCMInterface.VLogGetDebugHook(), (uint)loggingTarget); }
+            unsafe { VLogCMInterface.VLogSetLoggingTarget(VLogCMInterface.VLogGetTraceHook(), (uint)loggingTarget); }
         }
 
         static public int GetLoggingTarget()
         {
-            unsafe { return (int)VLogCMInterface.id(VLogCMInterface.hw()); }
+            unsafe { return (int)VLogCMInterface.VLogGetLoggingTarget(VLogCMInterface.VLogGetTraceHook()); }
         }
 
         static public void SetDisplayOption(int dispOption)
         {
-            // Written to both hv() and hw(), read back only from hw().
-            unsafe { VLogCMInterface.ie(VLogCMInterface.hv(), (uint)dispOption); }
-            unsafe { VLogCMInterface.ie(VLogCMInterface.hw(), (uint)dispOption); }
+            // Written to both hooks, read back only from the trace hook.
+            unsafe { VLogCMInterface.VLogSetDisplayOption(VLogCMInterface.VLogGetDebugHook(), (uint)dispOption); }
+            unsafe { VLogCMInterface.VLogSetDisplayOption(VLogCMInterface.VLogGetTraceHook(), (uint)dispOption); }
         }
 
         static public int GetDisplayOption()
         {
-            unsafe { return (int)VLogCMInterface.ig(VLogCMInterface.hw()); }
+            unsafe { return (int)VLogCMInterface.VLogGetDisplayOption(VLogCMInterface.VLogGetTraceHook()); }
         }
 
         /// <summary>
-        /// Locks act on hv() only, and each acquire must be matched by its release.
+        /// Locks act on the debug hook only, and each acquire must be matched by its release.
         /// </summary>
         static public void AcquireDebuggerOutputWindowLock()
         {
-            unsafe { VLogCMInterface.ih(VLogCMInterface.hv()); }
+            unsafe { VLogCMInterface.VLogAcquireDebuggerOutputWindowLock(VLogCMInterface.VLogGetDebugHook()); }
         }
 
         static public void ReleaseDebuggerOutputWindowLock()
         {
-            unsafe { VLogCMInterface.ii(VLogCMInterface.hv()); }
+            unsafe { VLogCMInterface.VLogReleaseDebuggerOutputWindowLock(VLogCMInterface.VLogGetDebugHook()); }
         }
 
         static public void AcquireConsoleLock()
         {
-            unsafe { VLogCMInterface.ij(VLogCMInterface.hv()); }
+            unsafe { VLogCMInterface.VLogAcquireConsoleLock(VLogCMInterface.VLogGetDebugHook()); }
         }
 
         static public void ReleaseConsoleLock()
         {
-            unsafe { VLogCMInterface.ik(VLogCMInterface.hv()); }
+            unsafe { VLogCMInterface.VLogReleaseConsoleLock(VLogCMInterface.VLogGetDebugHook()); }
         }
 
         /// <summary>
@@ -241,7 +242,7 @@ namespace CyteLin
             }
 
             // Send the assert information to VLog.
-            string logOutput = VLogInterface.SendLog(VLogCMInterface.hv(),
+            string logOutput = VLogInterface.SendLog(VLogCMInterface.VLogGetDebugHook(),
                                             VLogDiagnosticsTraceDebugControl.StackGatheringEnabled,
                                             ModuleIdDotNet,
                                             (int)VLogLevel.VLogFail,
@@ -274,7 +275,7 @@ namespace CyteLin
             }
 
             // Send the assert information to VLog.
-            string logOutput = VLogInterface.SendLog(VLogCMInterface.hv(),
+            string logOutput = VLogInterface.SendLog(VLogCMInterface.VLogGetDebugHook(),
                                             VLogDiagnosticsTraceDebugControl.StackGatheringEnabled,
                                             ModuleIdDotNet,
                                             (int)VLogLevel.VLogFail,
@@ -302,7 +303,7 @@ namespace CyteLin
                 logLevel = VLogLevel.VLogDebugOut;
             }
 
-            VLogInterface.SendLog(VLogCMInterface.hv(),
+            VLogInterface.SendLog(VLogCMInterface.VLogGetDebugHook(),
                                     VLogDiagnosticsTraceDebugControl.StackGatheringEnabled,
                                     ModuleIdDotNet,
                                     (uint)logLevel,
@@ -326,7 +327,7 @@ namespace CyteLin
                 logLevel = VLogLevel.VLogDebugOut;
             }
 
-            VLogInterface.SendLog(VLogCMInterface.hv(),
+            VLogInterface.SendLog(VLogCMInterface.VLogGetDebugHook(),
                                     VLogDiagnosticsTraceDebugControl.StackGatheringEnabled,
                                     ModuleIdDotNet,
                                     (uint)logLevel,
@@ -566,7 +567,7 @@ namespace CyteLin
         }
 
         /// <summary>
-        /// Returns the target read from hw().
+        /// Returns the target read from the trace hook.
         /// </summary>
         static public int GetLoggingTarget()
         {

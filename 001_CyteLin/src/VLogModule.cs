@@ -42,7 +42,7 @@ namespace CyteLin
     /// </summary>
     unsafe internal static class VLogModule
     {
-        static public CVLog* GetLogInstance() { return VLogCMInterface.hv(); }
+        static public CVLog* GetLogInstance() { return VLogCMInterface.VLogGetDebugHook(); }
 
         static public bool IsLoggable(CVLog* pLogger, VLogLevel level, uint messageID)
         {
@@ -55,7 +55,7 @@ namespace CyteLin
     /// </summary>
     unsafe internal static class VLogConfigInterface
     {
-        static public CVLog* VMapFileInit() { return VLogCMInterface.hw(); }
+        static public CVLog* VMapFileInit() { return VLogCMInterface.VLogGetTraceHook(); }
 
         static public bool LogLevelOn(CVLog* pLogger, VLogLevel level, uint messageID)
         {
@@ -83,25 +83,25 @@ namespace CyteLin
             }
         }
 
-        static public CVLog* hv() { return Hook(ref s_pDebugHook); }
-        static public CVLog* hw() { return Hook(ref s_pTraceHook); }
+        static public CVLog* VLogGetDebugHook() { return Hook(ref s_pDebugHook); }
+        static public CVLog* VLogGetTraceHook() { return Hook(ref s_pTraceHook); }
 
-        static public void hn(char* address, ushort portNumber) { CVLog.SetServerAddress(address, portNumber); }
-        static public void il(bool enableAutoConnection, uint connectionPeriod) { CVLog.SetAutoConnection(enableAutoConnection, connectionPeriod); }
-        static public void hl(uint length) { CVLog.SetDumpBytesShown(length); }
-        static public void im(char* sourceName) { CVLog.SetEventSourceName(sourceName); }
+        static public void VLogSetVLogServerAddress(char* address, ushort portNumber) { CVLog.SetServerAddress(address, portNumber); }
+        static public void VLogSetVLogAutoConnection(bool enableAutoConnection, uint connectionPeriod) { CVLog.SetAutoConnection(enableAutoConnection, connectionPeriod); }
+        static public void VLogSetDisplayingDumpDataBytes(uint length) { CVLog.SetDumpBytesShown(length); }
+        static public void VLogSetWindowsEventSourceName(char* sourceName) { CVLog.SetEventSourceName(sourceName); }
 
-        static public void ia(CVLog* pLogger, uint level) { CVLog.SetLoggingLevel(pLogger, level); }
-        static public uint ib(CVLog* pLogger) { return CVLog.GetLoggingLevel(pLogger); }
-        static public void ic(CVLog* pLogger, uint target) { CVLog.SetLoggingTarget(pLogger, target); }
-        static public uint id(CVLog* pLogger) { return CVLog.GetLoggingTarget(pLogger); }
-        static public void ie(CVLog* pLogger, uint display) { CVLog.SetDisplayOption(pLogger, display); }
-        static public uint ig(CVLog* pLogger) { return CVLog.GetDisplayOption(pLogger); }
+        static public void VLogSetLoggingLevel(CVLog* pLogger, uint level) { CVLog.SetLoggingLevel(pLogger, level); }
+        static public uint VLogGetLoggingLevel(CVLog* pLogger) { return CVLog.GetLoggingLevel(pLogger); }
+        static public void VLogSetLoggingTarget(CVLog* pLogger, uint target) { CVLog.SetLoggingTarget(pLogger, target); }
+        static public uint VLogGetLoggingTarget(CVLog* pLogger) { return CVLog.GetLoggingTarget(pLogger); }
+        static public void VLogSetDisplayOption(CVLog* pLogger, uint display) { CVLog.SetDisplayOption(pLogger, display); }
+        static public uint VLogGetDisplayOption(CVLog* pLogger) { return CVLog.GetDisplayOption(pLogger); }
 
         // The locks are process-wide; the hook passed in only names the caller.
-        static public void ih(CVLog* pLogger) { CVLog.AcquireOutputWindowLock(); }
-        static public void ii(CVLog* pLogger) { CVLog.ReleaseOutputWindowLock(); }
-        static public void ij(CVLog* pLogger) { CVLog.AcquireConsoleLock(); }
-        static public void ik(CVLog* pLogger) { CVLog.ReleaseConsoleLock(); }
+        static public void VLogAcquireDebuggerOutputWindowLock(CVLog* pLogger) { CVLog.AcquireOutputWindowLock(); }
+        static public void VLogReleaseDebuggerOutputWindowLock(CVLog* pLogger) { CVLog.ReleaseOutputWindowLock(); }
+        static public void VLogAcquireConsoleLock(CVLog* pLogger) { CVLog.AcquireConsoleLock(); }
+        static public void VLogReleaseConsoleLock(CVLog* pLogger) { CVLog.ReleaseConsoleLock(); }
     }
 }
