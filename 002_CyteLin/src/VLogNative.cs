@@ -21,19 +21,19 @@ namespace CyteLin
     {
         public static void* @new(ulong size) { return CVLog.Allocate(size); }
         public static void delete(void* p) { CVLog.Free(p); }
-        public static CVLog* hj(CVLog* pLogger) { return CVLog.Construct(pLogger); }
-        public static void hk(CVLog* pLogger) { CVLog.Destroy(pLogger); }
+        public static CVLog* new_CVLog(CVLog* pLogger) { return CVLog.Construct(pLogger); }
+        public static void delete_CVLog(CVLog* pLogger) { CVLog.Destroy(pLogger); }
 
-        public static bool hs(CVLog* pLogger, VLogLevel level, uint messageID) {
+        public static bool IsLoggableLevel(CVLog* pLogger, VLogLevel level, uint messageID) {
             return CVLog.IsLoggable(pLogger, (uint)level, messageID);
         }
 
-        public static void hv(CVLog* pLogger, uint level) { CVLog.SetLoggingLevel(pLogger, level); }
-        public static uint hw(CVLog* pLogger) { return CVLog.GetLoggingLevel(pLogger); }
-        public static void hx(CVLog* pLogger, uint target) { CVLog.SetLoggingTarget(pLogger, target); }
-        public static uint hy(CVLog* pLogger) { return CVLog.GetLoggingTarget(pLogger); }
-        public static void hz(CVLog* pLogger, uint display) { CVLog.SetDisplayOption(pLogger, display); }
-        public static uint ia(CVLog* pLogger) { return CVLog.GetDisplayOption(pLogger); }
+        public static void VLOG_SetLoggingLevel(CVLog* pLogger, uint level) { CVLog.SetLoggingLevel(pLogger, level); }
+        public static uint VLOG_GetLoggingLevel(CVLog* pLogger) { return CVLog.GetLoggingLevel(pLogger); }
+        public static void VLOG_SetLoggingTarget(CVLog* pLogger, uint target) { CVLog.SetLoggingTarget(pLogger, target); }
+        public static uint VLOG_GetLoggingTarget(CVLog* pLogger) { return CVLog.GetLoggingTarget(pLogger); }
+        public static void VLOG_SetDisplayOption(CVLog* pLogger, uint display) { CVLog.SetDisplayOption(pLogger, display); }
+        public static uint VLOG_GetDisplayOption(CVLog* pLogger) { return CVLog.GetDisplayOption(pLogger); }
     }
 
     /// <summary>
@@ -49,7 +49,7 @@ namespace CyteLin
         private static CVLog* Hook(ref CVLog* pHook) {
             lock (s_hookLock) {
                 if (pHook == null)
-                    pHook = Module1.hj((CVLog*)Module1.@new(8UL));
+                    pHook = Module1.new_CVLog((CVLog*)Module1.@new(8UL));
                 return pHook;
             }
         }

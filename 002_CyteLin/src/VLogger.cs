@@ -51,18 +51,18 @@ namespace CyteLin
 
 			unsafe
 			{
-				// The raw block is handed to hj only when it is non-null. A null block leaves
-				// m_pLogger null instead of throwing here.
+				// The raw block is handed to new_CVLog only when it is non-null. A null block
+				// leaves m_pLogger null instead of throwing here.
 				CVLog* ptr = (CVLog*)Module1.@new(8UL);
-				// constructed becomes true only after hj returns, so the finally block can tell a
-				// throw from a normal exit.
+				// constructed becomes true only after new_CVLog returns, so the finally block can
+				// tell a throw from a normal exit.
 				bool constructed = false;
 				CVLog* ptr2;
 				try
 				{
 					if (ptr != null)
 					{
-						ptr2 = Module1.hj(ptr);
+						ptr2 = Module1.new_CVLog(ptr);
 					}
 					else
 					{
@@ -72,16 +72,16 @@ namespace CyteLin
 				}
 				finally
 				{
-					// If hj threw, the block goes back through delete before the exception leaves
-					// the constructor. On a normal exit the pointer passes to m_pLogger and delete
-					// is skipped.
+					// If new_CVLog threw, the block goes back through delete before the exception
+					// leaves the constructor. On a normal exit the pointer passes to m_pLogger and
+					// delete is skipped.
 					if (!constructed)
 					{
 						Module1.delete(ptr);
 					}
 				}
-				// The field takes hj's return value, not the raw block, and Dispose later deletes
-				// this value.
+				// The field takes new_CVLog's return value, not the raw block, and Dispose later
+				// deletes this value.
 				this.m_pLogger = ptr2;
 			}
 		}
@@ -118,9 +118,10 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("DEBUG"), Conditional("VLOG")]
 		public unsafe void LogTrace(uint messageID, string format, params object[] args)
 		{
-			// The level check runs before string.Format. A message that hs rejects therefore costs
-			// no formatting, and a bad format string throws only when hs returns true.
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Trace, messageID);
+			// The level check runs before string.Format. A message that IsLoggableLevel rejects
+			// therefore costs no formatting, and a bad format string throws only when
+			// IsLoggableLevel returns true.
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
 			if (flag)
 			{
 				// string.Format throws ArgumentNullException for a null format or a null args
@@ -146,7 +147,7 @@ namespace CyteLin
 		public unsafe void LogTrace(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Trace, currentID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -155,8 +156,8 @@ namespace CyteLin
 		}
 
 		/// <summary>
-		/// condition is tested first, so when it is false hs is never called and nothing is
-		/// formatted. The caller has still evaluated condition, format and args.
+		/// condition is tested first, so when it is false IsLoggableLevel is never called and
+		/// nothing is formatted. The caller has still evaluated condition, format and args.
 		/// </summary>
 		[Conditional("VLOG"), Conditional("TRACE"), Conditional("DEBUG")]
 		public unsafe void LogTraceIf([MarshalAs(UnmanagedType.U1)] bool condition, uint messageID, string format, params object[] args)
@@ -164,7 +165,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Trace, messageID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -184,7 +185,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Trace, currentID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -200,7 +201,7 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("DEBUG"), Conditional("VLOG")]
 		public unsafe void LogTraceDump(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Trace, messageID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -215,7 +216,7 @@ namespace CyteLin
 		public unsafe void LogTraceDump(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Trace, currentID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -232,7 +233,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Trace, messageID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -248,7 +249,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Trace, currentID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -264,7 +265,7 @@ namespace CyteLin
 		[Conditional("DEBUG"), Conditional("TRACE"), Conditional("VLOG")]
 		public unsafe void LogTraceScreen(uint messageID, string format, params object[] args)
 		{
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Trace, messageID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -276,7 +277,7 @@ namespace CyteLin
 		public unsafe void LogTraceScreen(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Trace, currentID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -294,7 +295,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Trace, messageID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -310,7 +311,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Trace, currentID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -325,7 +326,7 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("DEBUG"), Conditional("VLOG")]
 		public unsafe void LogTraceDumpScreen(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Trace, messageID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -337,7 +338,7 @@ namespace CyteLin
 		public unsafe void LogTraceDumpScreen(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Trace, currentID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -347,7 +348,7 @@ namespace CyteLin
 
 		/// <summary>
 		/// All three options at once: the If gate, a dump and the screen flag. condition is checked
-		/// before hs.
+		/// before IsLoggableLevel.
 		/// </summary>
 		[Conditional("VLOG"), Conditional("TRACE"), Conditional("DEBUG")]
 		public unsafe void LogTraceDumpScreenIf([MarshalAs(UnmanagedType.U1)] bool condition, uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
@@ -355,7 +356,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Trace, messageID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -371,7 +372,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Trace, currentID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -381,13 +382,14 @@ namespace CyteLin
 		}
 
 		/// <summary>
-		/// Debug level: hs gets VLogLevel.Debug and SendLog gets level code 2. The overloads mirror
-		/// the Trace group one for one, so a change to one group should be repeated in the others.
+		/// Debug level: IsLoggableLevel gets VLogLevel.Debug and SendLog gets level code 2. The
+		/// overloads mirror the Trace group one for one, so a change to one group should be
+		/// repeated in the others.
 		/// </summary>
 		[Conditional("TRACE"), Conditional("VLOG"), Conditional("DEBUG")]
 		public unsafe void LogDebug(uint messageID, string format, params object[] args)
 		{
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Debug, messageID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -399,7 +401,7 @@ namespace CyteLin
 		public unsafe void LogDebug(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Debug, currentID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -413,7 +415,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Debug, messageID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -429,7 +431,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Debug, currentID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -441,7 +443,7 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("TRACE"), Conditional("DEBUG")]
 		public unsafe void LogDebugDump(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Debug, messageID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -453,7 +455,7 @@ namespace CyteLin
 		public unsafe void LogDebugDump(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Debug, currentID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -467,7 +469,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Debug, messageID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -483,7 +485,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Debug, currentID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -495,7 +497,7 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("DEBUG"), Conditional("TRACE")]
 		public unsafe void LogDebugScreen(uint messageID, string format, params object[] args)
 		{
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Debug, messageID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -507,7 +509,7 @@ namespace CyteLin
 		public unsafe void LogDebugScreen(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Debug, currentID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -521,7 +523,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Debug, messageID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -537,7 +539,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Debug, currentID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -549,7 +551,7 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("VLOG"), Conditional("DEBUG")]
 		public unsafe void LogDebugDumpScreen(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Debug, messageID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -561,7 +563,7 @@ namespace CyteLin
 		public unsafe void LogDebugDumpScreen(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Debug, currentID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -575,7 +577,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Debug, messageID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -591,7 +593,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Debug, currentID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -601,13 +603,13 @@ namespace CyteLin
 		}
 
 		/// <summary>
-		/// Info level: hs gets VLogLevel.Info and SendLog gets level code 4. The overloads mirror
-		/// the Trace group.
+		/// Info level: IsLoggableLevel gets VLogLevel.Info and SendLog gets level code 4. The
+		/// overloads mirror the Trace group.
 		/// </summary>
 		[Conditional("DEBUG"), Conditional("TRACE"), Conditional("VLOG")]
 		public unsafe void LogInfo(uint messageID, string format, params object[] args)
 		{
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Info, messageID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -619,7 +621,7 @@ namespace CyteLin
 		public unsafe void LogInfo(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Info, currentID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -633,7 +635,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Info, messageID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -649,7 +651,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Info, currentID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -661,7 +663,7 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("VLOG"), Conditional("DEBUG")]
 		public unsafe void LogInfoDump(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Info, messageID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -673,7 +675,7 @@ namespace CyteLin
 		public unsafe void LogInfoDump(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Info, currentID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -687,7 +689,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Info, messageID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -703,7 +705,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Info, currentID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -715,7 +717,7 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("DEBUG"), Conditional("VLOG")]
 		public unsafe void LogInfoScreen(uint messageID, string format, params object[] args)
 		{
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Info, messageID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -727,7 +729,7 @@ namespace CyteLin
 		public unsafe void LogInfoScreen(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Info, currentID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -741,7 +743,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Info, messageID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -757,7 +759,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Info, currentID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -769,7 +771,7 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("VLOG"), Conditional("DEBUG")]
 		public unsafe void LogInfoDumpScreen(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Info, messageID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -781,7 +783,7 @@ namespace CyteLin
 		public unsafe void LogInfoDumpScreen(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Info, currentID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -795,7 +797,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Info, messageID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -811,7 +813,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Info, currentID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -821,13 +823,13 @@ namespace CyteLin
 		}
 
 		/// <summary>
-		/// Warn level: hs gets VLogLevel.Warn and SendLog gets level code 8. The overloads mirror
-		/// the Trace group.
+		/// Warn level: IsLoggableLevel gets VLogLevel.Warn and SendLog gets level code 8. The
+		/// overloads mirror the Trace group.
 		/// </summary>
 		[Conditional("TRACE"), Conditional("DEBUG"), Conditional("VLOG")]
 		public unsafe void LogWarn(uint messageID, string format, params object[] args)
 		{
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Warn, messageID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -839,7 +841,7 @@ namespace CyteLin
 		public unsafe void LogWarn(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Warn, currentID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -853,7 +855,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Warn, messageID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -869,7 +871,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Warn, currentID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -881,7 +883,7 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("DEBUG"), Conditional("TRACE")]
 		public unsafe void LogWarnDump(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Warn, messageID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -893,7 +895,7 @@ namespace CyteLin
 		public unsafe void LogWarnDump(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Warn, currentID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -907,7 +909,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Warn, messageID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -923,7 +925,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Warn, currentID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -935,7 +937,7 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("VLOG"), Conditional("DEBUG")]
 		public unsafe void LogWarnScreen(uint messageID, string format, params object[] args)
 		{
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Warn, messageID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -947,7 +949,7 @@ namespace CyteLin
 		public unsafe void LogWarnScreen(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Warn, currentID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -961,7 +963,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Warn, messageID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -977,7 +979,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Warn, currentID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -989,7 +991,7 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("TRACE"), Conditional("DEBUG")]
 		public unsafe void LogWarnDumpScreen(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Warn, messageID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1001,7 +1003,7 @@ namespace CyteLin
 		public unsafe void LogWarnDumpScreen(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Warn, currentID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1015,7 +1017,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Warn, messageID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1031,7 +1033,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Warn, currentID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1041,13 +1043,13 @@ namespace CyteLin
 		}
 
 		/// <summary>
-		/// Error level: hs gets VLogLevel.Error and SendLog gets level code 16. The overloads
-		/// mirror the Trace group.
+		/// Error level: IsLoggableLevel gets VLogLevel.Error and SendLog gets level code 16. The
+		/// overloads mirror the Trace group.
 		/// </summary>
 		[Conditional("TRACE"), Conditional("DEBUG"), Conditional("VLOG")]
 		public unsafe void LogError(uint messageID, string format, params object[] args)
 		{
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Error, messageID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1059,7 +1061,7 @@ namespace CyteLin
 		public unsafe void LogError(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Error, currentID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1073,7 +1075,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Error, messageID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1089,7 +1091,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Error, currentID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1101,7 +1103,7 @@ namespace CyteLin
 		[Conditional("DEBUG"), Conditional("VLOG"), Conditional("TRACE")]
 		public unsafe void LogErrorDump(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Error, messageID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1113,7 +1115,7 @@ namespace CyteLin
 		public unsafe void LogErrorDump(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Error, currentID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1127,7 +1129,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Error, messageID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1143,7 +1145,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Error, currentID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1155,7 +1157,7 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("VLOG"), Conditional("DEBUG")]
 		public unsafe void LogErrorScreen(uint messageID, string format, params object[] args)
 		{
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Error, messageID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1167,7 +1169,7 @@ namespace CyteLin
 		public unsafe void LogErrorScreen(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Error, currentID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1181,7 +1183,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Error, messageID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1197,7 +1199,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Error, currentID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1209,7 +1211,7 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("DEBUG"), Conditional("TRACE")]
 		public unsafe void LogErrorDumpScreen(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Error, messageID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1221,7 +1223,7 @@ namespace CyteLin
 		public unsafe void LogErrorDumpScreen(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Error, currentID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1235,7 +1237,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Error, messageID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1251,7 +1253,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Error, currentID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1261,14 +1263,14 @@ namespace CyteLin
 		}
 
 		/// <summary>
-		/// Fatal level: hs gets VLogLevel.Fatal and SendLog gets level code 32. Like every other
-		/// logging method it is Conditional, so fatal calls also disappear from builds without
-		/// TRACE, DEBUG or VLOG.
+		/// Fatal level: IsLoggableLevel gets VLogLevel.Fatal and SendLog gets level code 32. Like
+		/// every other logging method it is Conditional, so fatal calls also disappear from builds
+		/// without TRACE, DEBUG or VLOG.
 		/// </summary>
 		[Conditional("VLOG"), Conditional("TRACE"), Conditional("DEBUG")]
 		public unsafe void LogFatal(uint messageID, string format, params object[] args)
 		{
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Fatal, messageID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1280,7 +1282,7 @@ namespace CyteLin
 		public unsafe void LogFatal(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Fatal, currentID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1294,7 +1296,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Fatal, messageID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1310,7 +1312,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Fatal, currentID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1322,7 +1324,7 @@ namespace CyteLin
 		[Conditional("DEBUG"), Conditional("VLOG"), Conditional("TRACE")]
 		public unsafe void LogFatalDump(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Fatal, messageID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1334,7 +1336,7 @@ namespace CyteLin
 		public unsafe void LogFatalDump(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Fatal, currentID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1348,7 +1350,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Fatal, messageID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1364,7 +1366,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Fatal, currentID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1376,7 +1378,7 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("DEBUG"), Conditional("VLOG")]
 		public unsafe void LogFatalScreen(uint messageID, string format, params object[] args)
 		{
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Fatal, messageID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1388,7 +1390,7 @@ namespace CyteLin
 		public unsafe void LogFatalScreen(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Fatal, currentID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1402,7 +1404,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Fatal, messageID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1418,7 +1420,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Fatal, currentID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1430,7 +1432,7 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("DEBUG"), Conditional("TRACE")]
 		public unsafe void LogFatalDumpScreen(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Fatal, messageID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1442,7 +1444,7 @@ namespace CyteLin
 		public unsafe void LogFatalDumpScreen(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.hs(this.m_pLogger, VLogLevel.Fatal, currentID);
+			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1456,7 +1458,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Fatal, messageID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1472,7 +1474,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.hs(this.m_pLogger, VLogLevel.Fatal, currentID);
+				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1501,7 +1503,7 @@ namespace CyteLin
 		[Conditional("DEBUG"), Conditional("VLOG"), Conditional("TRACE")]
 		public unsafe void SetLoggingLevel(int loggingLevel)
 		{
-			Module1.hv(this.m_pLogger, (uint)loggingLevel);
+			Module1.VLOG_SetLoggingLevel(this.m_pLogger, (uint)loggingLevel);
 		}
 
 		/// <summary>
@@ -1510,7 +1512,7 @@ namespace CyteLin
 		/// </summary>
 		public unsafe int GetLoggingLevel()
 		{
-			return (int)Module1.hw(this.m_pLogger);
+			return (int)Module1.VLOG_GetLoggingLevel(this.m_pLogger);
 		}
 
 		/// <summary>
@@ -1519,7 +1521,7 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("DEBUG"), Conditional("TRACE")]
 		public unsafe void SetLoggingTarget(int loggingTarget)
 		{
-			Module1.hx(this.m_pLogger, (uint)loggingTarget);
+			Module1.VLOG_SetLoggingTarget(this.m_pLogger, (uint)loggingTarget);
 		}
 
 		/// <summary>
@@ -1527,7 +1529,7 @@ namespace CyteLin
 		/// </summary>
 		public unsafe int GetLoggingTarget()
 		{
-			return (int)Module1.hy(this.m_pLogger);
+			return (int)Module1.VLOG_GetLoggingTarget(this.m_pLogger);
 		}
 
 		/// <summary>
@@ -1536,7 +1538,7 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("VLOG"), Conditional("DEBUG")]
 		public unsafe void SetDisplayOption(int dispOption)
 		{
-			Module1.hz(this.m_pLogger, (uint)dispOption);
+			Module1.VLOG_SetDisplayOption(this.m_pLogger, (uint)dispOption);
 		}
 
 		/// <summary>
@@ -1544,7 +1546,7 @@ namespace CyteLin
 		/// </summary>
 		public unsafe int GetDisplayOption()
 		{
-			return (int)Module1.ia(this.m_pLogger);
+			return (int)Module1.VLOG_GetDisplayOption(this.m_pLogger);
 		}
 
 		/// <summary>
@@ -1560,9 +1562,9 @@ namespace CyteLin
 				bool flag2 = ptr != null;
 				if (flag2)
 				{
-					// hk has to receive the pointer before delete frees its memory. Swapping these
-					// two calls would hand hk a freed block.
-					Module1.hk(ptr);
+					// delete_CVLog has to receive the pointer before delete frees its memory.
+					// Swapping these two calls would hand delete_CVLog a freed block.
+					Module1.delete_CVLog(ptr);
 					Module1.delete(ptr);
 					// Nulling the field makes a second Dispose a no-op instead of deleting the
 					// same block twice.
@@ -1587,7 +1589,7 @@ namespace CyteLin
 			bool flag = ptr != null;
 			if (flag)
 			{
-				Module1.hk(ptr);
+				Module1.delete_CVLog(ptr);
 				Module1.delete(ptr);
 			}
 		}
