@@ -1,6 +1,6 @@
 // This file stands for the native logger that sat under CyteLin's managed code: the CVLog object
-// and the functions around it. Both editions compile it; each reaches it only through its own
-// entry points (001: Module1, VLogModule, VLogConfigInterface, VLogCMInterface; 002: Module1,
+// and the functions around it. Both editions compile it; each reaches it only through its own entry
+// points (001: VLoggerNative, VLogModule, VLogConfigInterface, VLogCMInterface; 002: VLoggerNative,
 // VLogNative) and through its VLogInterface.
 using System;
 using System.Collections.Generic;

@@ -17,7 +17,7 @@ namespace CyteLin
     /// <summary>
     /// Native entry points that VLogger calls: raw memory, construction and per-logger settings.
     /// </summary>
-    unsafe internal static class Module1
+    unsafe internal static class VLoggerNative
     {
         static public void* @new(uint size) { return CVLog.Allocate(size); }
         static public void delete(void* p) { CVLog.Free(p); }
@@ -78,7 +78,7 @@ namespace CyteLin
             lock (s_hookLock)
             {
                 if (pHook == null)
-                    pHook = Module1.new_CVLog((CVLog*)Module1.@new(4u));
+                    pHook = VLoggerNative.new_CVLog((CVLog*)VLoggerNative.@new(4u));
                 return pHook;
             }
         }

@@ -24,13 +24,13 @@ namespace CyteLin
             m_bStackGatheringEnabled = true;
             // Four bytes are reserved and then constructed in place. If the allocation returns
             // null, m_pLogger stays null and every later call hands null to the native side.
-            CVLog* pMem = (CVLog*)Module1.@new(4u);
+            CVLog* pMem = (CVLog*)VLoggerNative.@new(4u);
             bool bConstructed = false;
             CVLog* pLogger;
             try
             {
                 if (pMem != null)
-                    pLogger = Module1.new_CVLog(pMem);
+                    pLogger = VLoggerNative.new_CVLog(pMem);
                 else
                     pLogger = (CyteLin.CVLog*)null;
                 bConstructed = true;
@@ -40,7 +40,7 @@ namespace CyteLin
                 // Construction threw before bConstructed was set, so the raw block is released
                 // here; the exception still propagates to the caller.
                 if (!bConstructed)
-                    Module1.delete((void*)pMem);
+                    VLoggerNative.delete((void*)pMem);
             }
             this.m_pLogger = pLogger;
         }
@@ -71,8 +71,8 @@ namespace CyteLin
             {
                 // The destructor runs before the memory is released, the reverse of the
                 // constructor's allocate-then-construct order.
-                Module1.delete_CVLog(pLogger);
-                Module1.delete((void*)pLogger);
+                VLoggerNative.delete_CVLog(pLogger);
+                VLoggerNative.delete((void*)pLogger);
                 this.m_pLogger = null;
             }
         }
@@ -98,13 +98,13 @@ namespace CyteLin
         public void SetLoggingLevel(Int32 loggingLevel)
         {
             // The cast wraps negatives: -1 arrives as 4294967295.
-            Module1.VLOG_SetLoggingLevel(m_pLogger, (uint)loggingLevel);
+            VLoggerNative.VLOG_SetLoggingLevel(m_pLogger, (uint)loggingLevel);
         }
 
         public Int32 GetLoggingLevel()
         {
             // A native value above Int32.MaxValue comes back negative.
-            return (Int32)Module1.VLOG_GetLoggingLevel(m_pLogger);
+            return (Int32)VLoggerNative.VLOG_GetLoggingLevel(m_pLogger);
         }
 
 
@@ -113,11 +113,11 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void SetLoggingTarget(Int32 loggingTarget)
         {
-            Module1.VLOG_SetLoggingTarget(m_pLogger, (uint)loggingTarget);
+            VLoggerNative.VLOG_SetLoggingTarget(m_pLogger, (uint)loggingTarget);
         }
         public Int32 GetLoggingTarget()
         {
-            return (Int32)Module1.VLOG_GetLoggingTarget(m_pLogger);
+            return (Int32)VLoggerNative.VLOG_GetLoggingTarget(m_pLogger);
         }
 
         [System.Diagnostics.Conditional("VLOG"),
@@ -125,12 +125,12 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void SetDisplayOption(Int32 dispOption)
         {
-            Module1.VLOG_SetDisplayOption(m_pLogger, (uint)dispOption);
+            VLoggerNative.VLOG_SetDisplayOption(m_pLogger, (uint)dispOption);
         }
 
         public Int32 GetDisplayOption()
         {
-            return (Int32)Module1.VLOG_GetDisplayOption(m_pLogger);
+            return (Int32)VLoggerNative.VLOG_GetDisplayOption(m_pLogger);
         }
 
         public void Dispose()
@@ -168,8 +168,8 @@ namespace CyteLin
                 CyteLin.CVLog* m_pLogger = this.m_pLogger;
                 if (m_pLogger != (CyteLin.CVLog*)null)
                 {
-                    Module1.delete_CVLog(m_pLogger);
-                    Module1.delete((void*)m_pLogger);
+                    VLoggerNative.delete_CVLog(m_pLogger);
+                    VLoggerNative.delete((void*)m_pLogger);
                     // A second Dispose, or a call after it, then finds no logger.
                     this.m_pLogger = null;
                 }

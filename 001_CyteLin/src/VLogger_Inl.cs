@@ -21,7 +21,7 @@ namespace CyteLin
         {
             // The level and ID are checked before formatting, so a filtered message never pays for
             // string.Format.
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
             {
                 // Throws ArgumentNullException for a null format or a null args array. Throws
                 // FormatException when a placeholder index exceeds args, e.g. "{1}" with one
@@ -48,7 +48,7 @@ namespace CyteLin
         {
 
             uint messageID = MessageID;
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -69,7 +69,7 @@ namespace CyteLin
         public void LogTraceIf([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]Boolean condition,
                                 uint messageID, String format, params object[] args)
         {
-            if (condition && Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
+            if (condition && VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -93,7 +93,7 @@ namespace CyteLin
             if (condition)
             {
                 uint messageID = MessageID;
-                if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
+                if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
                 {
                     String message = string.Format(format, args);
 
@@ -114,7 +114,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogTraceDump(uint messageID, uint dumpLen,byte[] dumpData, String format, params object[] args)
         {
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -133,7 +133,7 @@ namespace CyteLin
         public void LogTraceDump(uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
             uint messageID = MessageID;
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -153,7 +153,7 @@ namespace CyteLin
         public void LogTraceDumpIf([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]Boolean condition, 
                                     uint messageID,uint dumpLen,byte[] dumpData, String format, params object[] args)
         {
-            if (condition && Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
+            if (condition && VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -176,7 +176,7 @@ namespace CyteLin
             if (condition)
             {
                 uint messageID = MessageID;
-                if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
+                if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
                 {
                     String message = string.Format(format, args);
 
@@ -196,7 +196,7 @@ namespace CyteLin
         {
             // Echo variant. It is identical to LogTrace except that the first trailing flag to
             // SendLog is true.
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -217,7 +217,7 @@ namespace CyteLin
         public void LogTraceScreen(String format, params object[] args)
         {
             uint messageID = MessageID;
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -237,7 +237,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogTraceScreenIf([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]Boolean condition,uint messageID, String format, params object[] args)
         {
-            if (condition && Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
+            if (condition && VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -260,7 +260,7 @@ namespace CyteLin
             if (condition)
             {
                 uint messageID = MessageID;
-                if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
+                if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
                 {
                     String message = string.Format(format, args);
 
@@ -282,7 +282,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogTraceDumpScreen(uint messageID,uint dumpLen, byte[] dumpData,String format, params object[] args)
         {
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -303,7 +303,7 @@ namespace CyteLin
         public void LogTraceDumpScreen(uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
             uint messageID = MessageID;
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -324,7 +324,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogTraceDumpScreenIf([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]Boolean condition,uint messageID, uint dumpLen,byte[] dumpData,String format, params object[] args)
         {
-            if (condition && Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
+            if (condition && VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -348,7 +348,7 @@ namespace CyteLin
             if (condition)
             {
                 uint messageID = MessageID;
-                if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
+                if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eTrace, messageID))
                 {
                     String message = string.Format(format, args);
 
@@ -377,7 +377,7 @@ namespace CyteLin
         public void LogDebug(uint messageID, String format, params object[] args)
         {
             // Filtered by eDebug and the given ID before any formatting work.
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -399,7 +399,7 @@ namespace CyteLin
         public void LogDebug(String format, params object[] args)
         {
             uint messageID = MessageID;
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -420,7 +420,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogDebugIf([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]Boolean condition, uint messageID, String format, params object[] args)
         {
-            if (condition && Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
+            if (condition && VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -443,7 +443,7 @@ namespace CyteLin
             if (condition)
             {
                 uint messageID = MessageID;
-                if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
+                if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
                 {
                     String message = string.Format(format, args);
 
@@ -464,7 +464,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogDebugDump(uint messageID, uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -484,7 +484,7 @@ namespace CyteLin
         public void LogDebugDump(uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
             uint messageID = MessageID;
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -504,7 +504,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogDebugDumpIf([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]Boolean condition, uint messageID, uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
-            if (condition && Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
+            if (condition && VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -525,7 +525,7 @@ namespace CyteLin
             if (condition)
             {
                 uint messageID = MessageID;
-                if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
+                if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
                 {
                     String message = string.Format(format, args);
 
@@ -544,7 +544,7 @@ namespace CyteLin
         {
             // Echo variant of LogDebug. The same filter applies, so an echoed message below the
             // level shows nowhere.
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -565,7 +565,7 @@ namespace CyteLin
         public void LogDebugScreen(String format, params object[] args)
         {
             uint messageID = MessageID;
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -585,7 +585,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogDebugScreenIf([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]Boolean condition,uint messageID, String format, params object[] args)
         {
-            if (condition && Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
+            if (condition && VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -608,7 +608,7 @@ namespace CyteLin
             if (condition)
             {
                 uint messageID = MessageID;
-                if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
+                if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
                 {
                     String message = string.Format(format, args);
 
@@ -629,7 +629,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogDebugDumpScreen(uint messageID, uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -650,7 +650,7 @@ namespace CyteLin
         public void LogDebugDumpScreen(uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
             uint messageID = MessageID;
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -671,7 +671,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogDebugDumpScreenIf([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]Boolean condition, uint messageID, uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
-            if (condition && Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
+            if (condition && VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -694,7 +694,7 @@ namespace CyteLin
             if (condition)
             {
                 uint messageID = MessageID;
-                if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
+                if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eDebug, messageID))
                 {
                     String message = string.Format(format, args);
 
@@ -724,7 +724,7 @@ namespace CyteLin
         {
             // The level check precedes formatting, so an unloggable info message is never
             // formatted.
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -744,7 +744,7 @@ namespace CyteLin
         public void LogInfo(String format, params object[] args)
         {
             uint messageID = MessageID;
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -763,7 +763,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogInfoIf([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]Boolean condition, uint messageID, String format, params object[] args)
         {
-            if (condition && Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
+            if (condition && VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -785,7 +785,7 @@ namespace CyteLin
             if (condition)
             {
                 uint messageID = MessageID;
-                if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
+                if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
                 {
                     String message = string.Format(format, args);
 
@@ -806,7 +806,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogInfoDump(uint messageID, uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -826,7 +826,7 @@ namespace CyteLin
         public void LogInfoDump(uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
             uint messageID = MessageID;
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -845,7 +845,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogInfoDumpIf([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]Boolean condition, uint messageID, uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
-            if (condition && Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
+            if (condition && VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -867,7 +867,7 @@ namespace CyteLin
             if (condition)
             {
                 uint messageID = MessageID;
-                if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
+                if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
                 {
                     String message = string.Format(format, args);
 
@@ -887,7 +887,7 @@ namespace CyteLin
         public void LogInfoScreen(uint messageID, String format, params object[] args)
         {
             // Echo variant of LogInfo. It differs only in the true flag passed to SendLog.
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -908,7 +908,7 @@ namespace CyteLin
         public void LogInfoScreen(String format, params object[] args)
         {
             uint messageID = MessageID;
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -928,7 +928,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogInfoScreenIf([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]Boolean condition,uint messageID, String format, params object[] args)
         {
-            if (condition && Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
+            if (condition && VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -951,7 +951,7 @@ namespace CyteLin
             if (condition)
             {
                 uint messageID = MessageID;
-                if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
+                if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
                 {
                     String message = string.Format(format, args);
 
@@ -973,7 +973,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogInfoDumpScreen(uint messageID, uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -994,7 +994,7 @@ namespace CyteLin
         public void LogInfoDumpScreen(uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
             uint messageID = MessageID;
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1014,7 +1014,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogInfoDumpScreenIf([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]Boolean condition, uint messageID, uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
-            if (condition && Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
+            if (condition && VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1037,7 +1037,7 @@ namespace CyteLin
             if (condition)
             {
                 uint messageID = MessageID;
-                if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
+                if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eInfo, messageID))
                 {
                     String message = string.Format(format, args);
 
@@ -1065,7 +1065,7 @@ namespace CyteLin
         public void LogWarn(uint messageID, String format, params object[] args)
         {
             // Filtered by eWarn and the given ID before formatting.
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1085,7 +1085,7 @@ namespace CyteLin
         public void LogWarn(String format, params object[] args)
         {
             uint messageID = MessageID;
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1106,7 +1106,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogWarnIf([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]Boolean condition,uint messageID, String format, params object[] args)
         {
-            if (condition && Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
+            if (condition && VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1128,7 +1128,7 @@ namespace CyteLin
             if (condition)
             {
                 uint messageID = MessageID;
-                if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
+                if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
                 {
                     String message = string.Format(format, args);
 
@@ -1150,7 +1150,7 @@ namespace CyteLin
         public void LogWarnDump( uint messageID, 
                                 uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1170,7 +1170,7 @@ namespace CyteLin
         public void LogWarnDump(uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
             uint messageID = MessageID;
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1191,7 +1191,7 @@ namespace CyteLin
                                     uint messageID,
                                     uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
-            if (condition && Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
+            if (condition && VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1213,7 +1213,7 @@ namespace CyteLin
             if (condition)
             {
                 uint messageID = MessageID;
-                if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
+                if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
                 {
                     String message = string.Format(format, args);
 
@@ -1233,7 +1233,7 @@ namespace CyteLin
         public void LogWarnScreen(uint messageID, String format, params object[] args)
         {
             // Echo variant of LogWarn, passing true as the first trailing flag.
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1254,7 +1254,7 @@ namespace CyteLin
         public void LogWarnScreen(String format, params object[] args)
         {
             uint messageID = MessageID;
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1275,7 +1275,7 @@ namespace CyteLin
         public void LogWarnScreenIf([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]Boolean condition, 
                                 uint messageID, String format, params object[] args)
         {
-            if (condition && Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
+            if (condition && VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1298,7 +1298,7 @@ namespace CyteLin
             if (condition)
             {
                 uint messageID = MessageID;
-                if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
+                if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
                 {
                     String message = string.Format(format, args);
 
@@ -1319,7 +1319,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogWarnDumpScreen(uint messageID, uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1340,7 +1340,7 @@ namespace CyteLin
         public void LogWarnDumpScreen(uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
             uint messageID = MessageID;
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1360,7 +1360,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogWarnDumpScreenIf([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]Boolean condition,uint messageID, uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
-            if (condition && Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
+            if (condition && VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1383,7 +1383,7 @@ namespace CyteLin
             if (condition)
             {
                 uint messageID = MessageID;
-                if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
+                if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eWarn, messageID))
                 {
                     String message = string.Format(format, args);
 
@@ -1411,7 +1411,7 @@ namespace CyteLin
         public void LogError(uint messageID, String format, params object[] args)
         {
             // The filter runs first; formatting happens only for messages that will be sent.
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1431,7 +1431,7 @@ namespace CyteLin
         public void LogError(String format, params object[] args)
         {
             uint messageID = MessageID;
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1451,7 +1451,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogErrorIf([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]Boolean condition,uint messageID, String format, params object[] args)
         {
-            if (condition && Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
+            if (condition && VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1472,7 +1472,7 @@ namespace CyteLin
             if (condition)
             {
                 uint messageID = MessageID;
-                if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
+                if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
                 {
                     String message = string.Format(format, args);
 
@@ -1492,7 +1492,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogErrorDump(uint messageID, uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1512,7 +1512,7 @@ namespace CyteLin
         public void LogErrorDump(uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
             uint messageID = MessageID;
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1531,7 +1531,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogErrorDumpIf([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]Boolean condition, uint messageID, uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
-            if (condition && Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
+            if (condition && VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1552,7 +1552,7 @@ namespace CyteLin
             if (condition)
             {
                 uint messageID = MessageID;
-                if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
+                if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
                 {
                     String message = string.Format(format, args);
 
@@ -1572,7 +1572,7 @@ namespace CyteLin
         public void LogErrorScreen(uint messageID, String format, params object[] args)
         {
             // Echo variant of LogError, differing only in the true flag to SendLog.
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1593,7 +1593,7 @@ namespace CyteLin
         public void LogErrorScreen(String format, params object[] args)
         {
             uint messageID = MessageID;
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1613,7 +1613,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogErrorScreenIf([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]Boolean condition,uint messageID, String format, params object[] args)
         {
-            if (condition && Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
+            if (condition && VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1636,7 +1636,7 @@ namespace CyteLin
             if (condition)
             {
                 uint messageID = MessageID;
-                if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
+                if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
                 {
                     String message = string.Format(format, args);
 
@@ -1657,7 +1657,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogErrorDumpScreen(uint messageID, uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1678,7 +1678,7 @@ namespace CyteLin
         public void LogErrorDumpScreen(uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
             uint messageID = MessageID;
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1698,7 +1698,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogErrorDumpScreenIf([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]Boolean condition,uint messageID, uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
-            if (condition && Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
+            if (condition && VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1721,7 +1721,7 @@ namespace CyteLin
             if (condition)
             {
                 uint messageID = MessageID;
-                if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
+                if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eError, messageID))
                 {
                     String message = string.Format(format, args);
 
@@ -1750,7 +1750,7 @@ namespace CyteLin
         public void LogFatal(uint messageID, String format, params object[] args)
         {
             // Filtered by eFatal and the given ID before formatting.
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1770,7 +1770,7 @@ namespace CyteLin
         public void LogFatal(String format, params object[] args)
         {
             uint messageID = MessageID;
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1790,7 +1790,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogFatalIf([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]Boolean condition, uint messageID, String format, params object[] args)
         {
-            if (condition && Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
+            if (condition && VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1812,7 +1812,7 @@ namespace CyteLin
             if (condition)
             {
                 uint messageID = MessageID;
-                if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
+                if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
                 {
                     String message = string.Format(format, args);
 
@@ -1832,7 +1832,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogFatalDump(uint messageID, uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1852,7 +1852,7 @@ namespace CyteLin
         public void LogFatalDump(uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
             uint messageID = MessageID;
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1871,7 +1871,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogFatalDumpIf([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]Boolean condition, uint messageID, uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
-            if (condition && Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
+            if (condition && VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1892,7 +1892,7 @@ namespace CyteLin
             if (condition)
             {
                 uint messageID = MessageID;
-                if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
+                if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
                 {
                     String message = string.Format(format, args);
 
@@ -1912,7 +1912,7 @@ namespace CyteLin
         public void LogFatalScreen(uint messageID, String format, params object[] args)
         {
             // Echo variant of LogFatal, passing true as the first trailing flag.
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1933,7 +1933,7 @@ namespace CyteLin
         public void LogFatalScreen(String format, params object[] args)
         {
             uint messageID = MessageID;
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1953,7 +1953,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogFatalScreenIf([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]Boolean condition,uint messageID, String format, params object[] args)
         {
-            if (condition && Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
+            if (condition && VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -1976,7 +1976,7 @@ namespace CyteLin
             if (condition)
             {
                 uint messageID = MessageID;
-                if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
+                if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
                 {
                     String message = string.Format(format, args);
 
@@ -1997,7 +1997,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogFatalDumpScreen(uint messageID, uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -2018,7 +2018,7 @@ namespace CyteLin
         public void LogFatalDumpScreen(uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
             uint messageID = MessageID;
-            if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
+            if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -2038,7 +2038,7 @@ namespace CyteLin
         System.Diagnostics.Conditional("DEBUG")]
         public void LogFatalDumpScreenIf([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]Boolean condition,uint messageID, uint dumpLen, byte[] dumpData, String format, params object[] args)
         {
-            if (condition && Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
+            if (condition && VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
             {
                 String message = string.Format(format, args);
 
@@ -2062,7 +2062,7 @@ namespace CyteLin
             if (condition)
             {
                 uint messageID = MessageID;
-                if (Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
+                if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.eFatal, messageID))
                 {
                     String message = string.Format(format, args);
 

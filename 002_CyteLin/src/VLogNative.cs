@@ -17,7 +17,7 @@ namespace CyteLin
     /// <summary>
     /// Native entry points that VLogger calls: raw memory, construction and per-logger settings.
     /// </summary>
-    internal static unsafe class Module1
+    internal static unsafe class VLoggerNative
     {
         public static void* @new(ulong size) { return CVLog.Allocate(size); }
         public static void delete(void* p) { CVLog.Free(p); }
@@ -49,7 +49,7 @@ namespace CyteLin
         private static CVLog* Hook(ref CVLog* pHook) {
             lock (s_hookLock) {
                 if (pHook == null)
-                    pHook = Module1.new_CVLog((CVLog*)Module1.@new(8UL));
+                    pHook = VLoggerNative.new_CVLog((CVLog*)VLoggerNative.@new(8UL));
                 return pHook;
             }
         }

@@ -29,8 +29,8 @@ namespace CyteLin
 		/// </summary>
 		private string m_strLoggerName;
 		/// <summary>
-		/// Null after Dispose, or when Module1.@new returned null. Every logging and settings call
-		/// passes it on as it stands.
+		/// Null after Dispose, or when VLoggerNative.@new returned null. Every logging and settings
+		/// call passes it on as it stands.
 		/// </summary>
 		private unsafe CVLog* m_pLogger;
 
@@ -53,7 +53,7 @@ namespace CyteLin
 			{
 				// The raw block is handed to new_CVLog only when it is non-null. A null block
 				// leaves m_pLogger null instead of throwing here.
-				CVLog* ptr = (CVLog*)Module1.@new(8UL);
+				CVLog* ptr = (CVLog*)VLoggerNative.@new(8UL);
 				// constructed becomes true only after new_CVLog returns, so the finally block can
 				// tell a throw from a normal exit.
 				bool constructed = false;
@@ -62,7 +62,7 @@ namespace CyteLin
 				{
 					if (ptr != null)
 					{
-						ptr2 = Module1.new_CVLog(ptr);
+						ptr2 = VLoggerNative.new_CVLog(ptr);
 					}
 					else
 					{
@@ -77,7 +77,7 @@ namespace CyteLin
 					// delete is skipped.
 					if (!constructed)
 					{
-						Module1.delete(ptr);
+						VLoggerNative.delete(ptr);
 					}
 				}
 				// The field takes new_CVLog's return value, not the raw block, and Dispose later
@@ -121,7 +121,7 @@ namespace CyteLin
 			// The level check runs before string.Format. A message that IsLoggableLevel rejects
 			// therefore costs no formatting, and a bad format string throws only when
 			// IsLoggableLevel returns true.
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
 			if (flag)
 			{
 				// string.Format throws ArgumentNullException for a null format or a null args
@@ -147,7 +147,7 @@ namespace CyteLin
 		public unsafe void LogTrace(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -165,7 +165,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -185,7 +185,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -201,7 +201,7 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("DEBUG"), Conditional("VLOG")]
 		public unsafe void LogTraceDump(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -216,7 +216,7 @@ namespace CyteLin
 		public unsafe void LogTraceDump(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -233,7 +233,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -249,7 +249,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -265,7 +265,7 @@ namespace CyteLin
 		[Conditional("DEBUG"), Conditional("TRACE"), Conditional("VLOG")]
 		public unsafe void LogTraceScreen(uint messageID, string format, params object[] args)
 		{
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -277,7 +277,7 @@ namespace CyteLin
 		public unsafe void LogTraceScreen(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -295,7 +295,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -311,7 +311,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -326,7 +326,7 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("DEBUG"), Conditional("VLOG")]
 		public unsafe void LogTraceDumpScreen(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -338,7 +338,7 @@ namespace CyteLin
 		public unsafe void LogTraceDumpScreen(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -356,7 +356,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -372,7 +372,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -389,7 +389,7 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("VLOG"), Conditional("DEBUG")]
 		public unsafe void LogDebug(uint messageID, string format, params object[] args)
 		{
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -401,7 +401,7 @@ namespace CyteLin
 		public unsafe void LogDebug(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -415,7 +415,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -431,7 +431,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -443,7 +443,7 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("TRACE"), Conditional("DEBUG")]
 		public unsafe void LogDebugDump(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -455,7 +455,7 @@ namespace CyteLin
 		public unsafe void LogDebugDump(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -469,7 +469,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -485,7 +485,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -497,7 +497,7 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("DEBUG"), Conditional("TRACE")]
 		public unsafe void LogDebugScreen(uint messageID, string format, params object[] args)
 		{
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -509,7 +509,7 @@ namespace CyteLin
 		public unsafe void LogDebugScreen(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -523,7 +523,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -539,7 +539,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -551,7 +551,7 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("VLOG"), Conditional("DEBUG")]
 		public unsafe void LogDebugDumpScreen(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -563,7 +563,7 @@ namespace CyteLin
 		public unsafe void LogDebugDumpScreen(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -577,7 +577,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -593,7 +593,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -609,7 +609,7 @@ namespace CyteLin
 		[Conditional("DEBUG"), Conditional("TRACE"), Conditional("VLOG")]
 		public unsafe void LogInfo(uint messageID, string format, params object[] args)
 		{
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -621,7 +621,7 @@ namespace CyteLin
 		public unsafe void LogInfo(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -635,7 +635,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -651,7 +651,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -663,7 +663,7 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("VLOG"), Conditional("DEBUG")]
 		public unsafe void LogInfoDump(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -675,7 +675,7 @@ namespace CyteLin
 		public unsafe void LogInfoDump(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -689,7 +689,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -705,7 +705,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -717,7 +717,7 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("DEBUG"), Conditional("VLOG")]
 		public unsafe void LogInfoScreen(uint messageID, string format, params object[] args)
 		{
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -729,7 +729,7 @@ namespace CyteLin
 		public unsafe void LogInfoScreen(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -743,7 +743,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -759,7 +759,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -771,7 +771,7 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("VLOG"), Conditional("DEBUG")]
 		public unsafe void LogInfoDumpScreen(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -783,7 +783,7 @@ namespace CyteLin
 		public unsafe void LogInfoDumpScreen(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -797,7 +797,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -813,7 +813,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -829,7 +829,7 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("DEBUG"), Conditional("VLOG")]
 		public unsafe void LogWarn(uint messageID, string format, params object[] args)
 		{
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -841,7 +841,7 @@ namespace CyteLin
 		public unsafe void LogWarn(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -855,7 +855,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -871,7 +871,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -883,7 +883,7 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("DEBUG"), Conditional("TRACE")]
 		public unsafe void LogWarnDump(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -895,7 +895,7 @@ namespace CyteLin
 		public unsafe void LogWarnDump(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -909,7 +909,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -925,7 +925,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -937,7 +937,7 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("VLOG"), Conditional("DEBUG")]
 		public unsafe void LogWarnScreen(uint messageID, string format, params object[] args)
 		{
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -949,7 +949,7 @@ namespace CyteLin
 		public unsafe void LogWarnScreen(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -963,7 +963,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -979,7 +979,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -991,7 +991,7 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("TRACE"), Conditional("DEBUG")]
 		public unsafe void LogWarnDumpScreen(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1003,7 +1003,7 @@ namespace CyteLin
 		public unsafe void LogWarnDumpScreen(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1017,7 +1017,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1033,7 +1033,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1049,7 +1049,7 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("DEBUG"), Conditional("VLOG")]
 		public unsafe void LogError(uint messageID, string format, params object[] args)
 		{
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1061,7 +1061,7 @@ namespace CyteLin
 		public unsafe void LogError(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1075,7 +1075,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1091,7 +1091,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1103,7 +1103,7 @@ namespace CyteLin
 		[Conditional("DEBUG"), Conditional("VLOG"), Conditional("TRACE")]
 		public unsafe void LogErrorDump(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1115,7 +1115,7 @@ namespace CyteLin
 		public unsafe void LogErrorDump(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1129,7 +1129,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1145,7 +1145,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1157,7 +1157,7 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("VLOG"), Conditional("DEBUG")]
 		public unsafe void LogErrorScreen(uint messageID, string format, params object[] args)
 		{
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1169,7 +1169,7 @@ namespace CyteLin
 		public unsafe void LogErrorScreen(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1183,7 +1183,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1199,7 +1199,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1211,7 +1211,7 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("DEBUG"), Conditional("TRACE")]
 		public unsafe void LogErrorDumpScreen(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1223,7 +1223,7 @@ namespace CyteLin
 		public unsafe void LogErrorDumpScreen(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1237,7 +1237,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1253,7 +1253,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1270,7 +1270,7 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("TRACE"), Conditional("DEBUG")]
 		public unsafe void LogFatal(uint messageID, string format, params object[] args)
 		{
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1282,7 +1282,7 @@ namespace CyteLin
 		public unsafe void LogFatal(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1296,7 +1296,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1312,7 +1312,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1324,7 +1324,7 @@ namespace CyteLin
 		[Conditional("DEBUG"), Conditional("VLOG"), Conditional("TRACE")]
 		public unsafe void LogFatalDump(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1336,7 +1336,7 @@ namespace CyteLin
 		public unsafe void LogFatalDump(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1350,7 +1350,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1366,7 +1366,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1378,7 +1378,7 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("DEBUG"), Conditional("VLOG")]
 		public unsafe void LogFatalScreen(uint messageID, string format, params object[] args)
 		{
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1390,7 +1390,7 @@ namespace CyteLin
 		public unsafe void LogFatalScreen(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1404,7 +1404,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1420,7 +1420,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1432,7 +1432,7 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("DEBUG"), Conditional("TRACE")]
 		public unsafe void LogFatalDumpScreen(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1444,7 +1444,7 @@ namespace CyteLin
 		public unsafe void LogFatalDumpScreen(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
+			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
 			if (flag)
 			{
 				string text = string.Format(format, args);
@@ -1458,7 +1458,7 @@ namespace CyteLin
 			bool flag = condition;
 			if (flag)
 			{
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1474,7 +1474,7 @@ namespace CyteLin
 			if (flag)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = Module1.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
+				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
 				if (flag2)
 				{
 					string text = string.Format(format, args);
@@ -1503,7 +1503,7 @@ namespace CyteLin
 		[Conditional("DEBUG"), Conditional("VLOG"), Conditional("TRACE")]
 		public unsafe void SetLoggingLevel(int loggingLevel)
 		{
-			Module1.VLOG_SetLoggingLevel(this.m_pLogger, (uint)loggingLevel);
+			VLoggerNative.VLOG_SetLoggingLevel(this.m_pLogger, (uint)loggingLevel);
 		}
 
 		/// <summary>
@@ -1512,7 +1512,7 @@ namespace CyteLin
 		/// </summary>
 		public unsafe int GetLoggingLevel()
 		{
-			return (int)Module1.VLOG_GetLoggingLevel(this.m_pLogger);
+			return (int)VLoggerNative.VLOG_GetLoggingLevel(this.m_pLogger);
 		}
 
 		/// <summary>
@@ -1521,7 +1521,7 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("DEBUG"), Conditional("TRACE")]
 		public unsafe void SetLoggingTarget(int loggingTarget)
 		{
-			Module1.VLOG_SetLoggingTarget(this.m_pLogger, (uint)loggingTarget);
+			VLoggerNative.VLOG_SetLoggingTarget(this.m_pLogger, (uint)loggingTarget);
 		}
 
 		/// <summary>
@@ -1529,7 +1529,7 @@ namespace CyteLin
 		/// </summary>
 		public unsafe int GetLoggingTarget()
 		{
-			return (int)Module1.VLOG_GetLoggingTarget(this.m_pLogger);
+			return (int)VLoggerNative.VLOG_GetLoggingTarget(this.m_pLogger);
 		}
 
 		/// <summary>
@@ -1538,7 +1538,7 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("VLOG"), Conditional("DEBUG")]
 		public unsafe void SetDisplayOption(int dispOption)
 		{
-			Module1.VLOG_SetDisplayOption(this.m_pLogger, (uint)dispOption);
+			VLoggerNative.VLOG_SetDisplayOption(this.m_pLogger, (uint)dispOption);
 		}
 
 		/// <summary>
@@ -1546,7 +1546,7 @@ namespace CyteLin
 		/// </summary>
 		public unsafe int GetDisplayOption()
 		{
-			return (int)Module1.VLOG_GetDisplayOption(this.m_pLogger);
+			return (int)VLoggerNative.VLOG_GetDisplayOption(this.m_pLogger);
 		}
 
 		/// <summary>
@@ -1564,8 +1564,8 @@ namespace CyteLin
 				{
 					// delete_CVLog has to receive the pointer before delete frees its memory.
 					// Swapping these two calls would hand delete_CVLog a freed block.
-					Module1.delete_CVLog(ptr);
-					Module1.delete(ptr);
+					VLoggerNative.delete_CVLog(ptr);
+					VLoggerNative.delete(ptr);
 					// Nulling the field makes a second Dispose a no-op instead of deleting the
 					// same block twice.
 					this.m_pLogger = null;
@@ -1589,8 +1589,8 @@ namespace CyteLin
 			bool flag = ptr != null;
 			if (flag)
 			{
-				Module1.delete_CVLog(ptr);
-				Module1.delete(ptr);
+				VLoggerNative.delete_CVLog(ptr);
+				VLoggerNative.delete(ptr);
 			}
 		}
 
