@@ -53,20 +53,20 @@ namespace CyteLin
 			{
 				// The raw block is handed to new_CVLog only when it is non-null. A null block
 				// leaves m_pLogger null instead of throwing here.
-				CVLog* ptr = (CVLog*)VLoggerNative.@new(8UL);
+				CVLog* pMem = (CVLog*)VLoggerNative.@new(8UL);
 				// constructed becomes true only after new_CVLog returns, so the finally block can
 				// tell a throw from a normal exit.
 				bool constructed = false;
-				CVLog* ptr2;
+				CVLog* pLogger;
 				try
 				{
-					if (ptr != null)
+					if (pMem != null)
 					{
-						ptr2 = VLoggerNative.new_CVLog(ptr);
+						pLogger = VLoggerNative.new_CVLog(pMem);
 					}
 					else
 					{
-						ptr2 = null;
+						pLogger = null;
 					}
 					constructed = true;
 				}
@@ -77,12 +77,12 @@ namespace CyteLin
 					// delete is skipped.
 					if (!constructed)
 					{
-						VLoggerNative.delete(ptr);
+						VLoggerNative.delete(pMem);
 					}
 				}
 				// The field takes new_CVLog's return value, not the raw block, and Dispose later
 				// deletes this value.
-				this.m_pLogger = ptr2;
+				this.m_pLogger = pLogger;
 			}
 		}
 
@@ -101,11 +101,10 @@ namespace CyteLin
 			// call.
 			if (this.m_strLoggerName != rhs.m_strLoggerName)
 			{
-				string text = rhs.m_strLoggerName;
-				this.m_strLoggerName = text;
+				this.m_strLoggerName = rhs.m_strLoggerName;
 				// Unlike ChangeLoggerName, the return value is ignored here and the field keeps
 				// rhs's text.
-				VLogInterface.ChangeLoggerName(this.m_pLogger, text);
+				VLogInterface.ChangeLoggerName(this.m_pLogger, this.m_strLoggerName);
 			}
 			return this;
 		}
@@ -121,8 +120,7 @@ namespace CyteLin
 			// The level check runs before string.Format. A message that IsLoggableLevel rejects
 			// therefore costs no formatting, and a bad format string throws only when
 			// IsLoggableLevel returns true.
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID))
 			{
 				// string.Format throws ArgumentNullException for a null format or a null args
 				// array. It throws FormatException when a placeholder index exceeds args, for
@@ -134,7 +132,7 @@ namespace CyteLin
 				// Then come the ID, the text, the dump length and data (0 and null when there is
 				// no dump), and a flag that is true only in the Screen variants. The third and
 				// last arguments are the same in every call.
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 1, messageID, text, 0U, null, false, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Trace, messageID, text, 0U, null, false, false);
 			}
 		}
 
@@ -147,11 +145,10 @@ namespace CyteLin
 		public unsafe void LogTrace(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 1, this.m_nMessageID, text, 0U, null, false, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Trace, this.m_nMessageID, text, 0U, null, false, false);
 			}
 		}
 
@@ -162,14 +159,12 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("TRACE"), Conditional("DEBUG")]
 		public unsafe void LogTraceIf([MarshalAs(UnmanagedType.U1)] bool condition, uint messageID, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 1, messageID, text, 0U, null, false, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Trace, messageID, text, 0U, null, false, false);
 				}
 			}
 		}
@@ -181,15 +176,13 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("TRACE"), Conditional("DEBUG")]
 		public unsafe void LogTraceIf([MarshalAs(UnmanagedType.U1)] bool condition, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 1, this.m_nMessageID, text, 0U, null, false, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Trace, this.m_nMessageID, text, 0U, null, false, false);
 				}
 			}
 		}
@@ -201,11 +194,10 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("DEBUG"), Conditional("VLOG")]
 		public unsafe void LogTraceDump(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 1, messageID, text, dumpLen, dumpData, false, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Trace, messageID, text, dumpLen, dumpData, false, false);
 			}
 		}
 
@@ -216,11 +208,10 @@ namespace CyteLin
 		public unsafe void LogTraceDump(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 1, this.m_nMessageID, text, dumpLen, dumpData, false, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Trace, this.m_nMessageID, text, dumpLen, dumpData, false, false);
 			}
 		}
 
@@ -230,14 +221,12 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("TRACE"), Conditional("DEBUG")]
 		public unsafe void LogTraceDumpIf([MarshalAs(UnmanagedType.U1)] bool condition, uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 1, messageID, text, dumpLen, dumpData, false, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Trace, messageID, text, dumpLen, dumpData, false, false);
 				}
 			}
 		}
@@ -245,15 +234,13 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("TRACE"), Conditional("DEBUG")]
 		public unsafe void LogTraceDumpIf([MarshalAs(UnmanagedType.U1)] bool condition, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 1, this.m_nMessageID, text, dumpLen, dumpData, false, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Trace, this.m_nMessageID, text, dumpLen, dumpData, false, false);
 				}
 			}
 		}
@@ -265,11 +252,10 @@ namespace CyteLin
 		[Conditional("DEBUG"), Conditional("TRACE"), Conditional("VLOG")]
 		public unsafe void LogTraceScreen(uint messageID, string format, params object[] args)
 		{
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 1, messageID, text, 0U, null, true, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Trace, messageID, text, 0U, null, true, false);
 			}
 		}
 
@@ -277,11 +263,10 @@ namespace CyteLin
 		public unsafe void LogTraceScreen(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 1, this.m_nMessageID, text, 0U, null, true, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Trace, this.m_nMessageID, text, 0U, null, true, false);
 			}
 		}
 
@@ -292,14 +277,12 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("DEBUG"), Conditional("VLOG")]
 		public unsafe void LogTraceScreenIf([MarshalAs(UnmanagedType.U1)] bool condition, uint messageID, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 1, messageID, text, 0U, null, true, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Trace, messageID, text, 0U, null, true, false);
 				}
 			}
 		}
@@ -307,15 +290,13 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("DEBUG"), Conditional("VLOG")]
 		public unsafe void LogTraceScreenIf([MarshalAs(UnmanagedType.U1)] bool condition, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 1, this.m_nMessageID, text, 0U, null, true, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Trace, this.m_nMessageID, text, 0U, null, true, false);
 				}
 			}
 		}
@@ -326,11 +307,10 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("DEBUG"), Conditional("VLOG")]
 		public unsafe void LogTraceDumpScreen(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 1, messageID, text, dumpLen, dumpData, true, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Trace, messageID, text, dumpLen, dumpData, true, false);
 			}
 		}
 
@@ -338,11 +318,10 @@ namespace CyteLin
 		public unsafe void LogTraceDumpScreen(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 1, this.m_nMessageID, text, dumpLen, dumpData, true, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Trace, this.m_nMessageID, text, dumpLen, dumpData, true, false);
 			}
 		}
 
@@ -353,14 +332,12 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("TRACE"), Conditional("DEBUG")]
 		public unsafe void LogTraceDumpScreenIf([MarshalAs(UnmanagedType.U1)] bool condition, uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, messageID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 1, messageID, text, dumpLen, dumpData, true, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Trace, messageID, text, dumpLen, dumpData, true, false);
 				}
 			}
 		}
@@ -368,15 +345,13 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("TRACE"), Conditional("DEBUG")]
 		public unsafe void LogTraceDumpScreenIf([MarshalAs(UnmanagedType.U1)] bool condition, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Trace, currentID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 1, this.m_nMessageID, text, dumpLen, dumpData, true, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Trace, this.m_nMessageID, text, dumpLen, dumpData, true, false);
 				}
 			}
 		}
@@ -389,11 +364,10 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("VLOG"), Conditional("DEBUG")]
 		public unsafe void LogDebug(uint messageID, string format, params object[] args)
 		{
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 2, messageID, text, 0U, null, false, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Debug, messageID, text, 0U, null, false, false);
 			}
 		}
 
@@ -401,25 +375,22 @@ namespace CyteLin
 		public unsafe void LogDebug(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 2, this.m_nMessageID, text, 0U, null, false, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Debug, this.m_nMessageID, text, 0U, null, false, false);
 			}
 		}
 
 		[Conditional("VLOG"), Conditional("DEBUG"), Conditional("TRACE")]
 		public unsafe void LogDebugIf([MarshalAs(UnmanagedType.U1)] bool condition, uint messageID, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 2, messageID, text, 0U, null, false, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Debug, messageID, text, 0U, null, false, false);
 				}
 			}
 		}
@@ -427,15 +398,13 @@ namespace CyteLin
 		[Conditional("DEBUG"), Conditional("VLOG"), Conditional("TRACE")]
 		public unsafe void LogDebugIf([MarshalAs(UnmanagedType.U1)] bool condition, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 2, this.m_nMessageID, text, 0U, null, false, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Debug, this.m_nMessageID, text, 0U, null, false, false);
 				}
 			}
 		}
@@ -443,11 +412,10 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("TRACE"), Conditional("DEBUG")]
 		public unsafe void LogDebugDump(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 2, messageID, text, dumpLen, dumpData, false, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Debug, messageID, text, dumpLen, dumpData, false, false);
 			}
 		}
 
@@ -455,25 +423,22 @@ namespace CyteLin
 		public unsafe void LogDebugDump(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 2, this.m_nMessageID, text, dumpLen, dumpData, false, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Debug, this.m_nMessageID, text, dumpLen, dumpData, false, false);
 			}
 		}
 
 		[Conditional("DEBUG"), Conditional("VLOG"), Conditional("TRACE")]
 		public unsafe void LogDebugDumpIf([MarshalAs(UnmanagedType.U1)] bool condition, uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 2, messageID, text, dumpLen, dumpData, false, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Debug, messageID, text, dumpLen, dumpData, false, false);
 				}
 			}
 		}
@@ -481,15 +446,13 @@ namespace CyteLin
 		[Conditional("DEBUG"), Conditional("TRACE"), Conditional("VLOG")]
 		public unsafe void LogDebugDumpIf([MarshalAs(UnmanagedType.U1)] bool condition, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 2, this.m_nMessageID, text, dumpLen, dumpData, false, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Debug, this.m_nMessageID, text, dumpLen, dumpData, false, false);
 				}
 			}
 		}
@@ -497,11 +460,10 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("DEBUG"), Conditional("TRACE")]
 		public unsafe void LogDebugScreen(uint messageID, string format, params object[] args)
 		{
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 2, messageID, text, 0U, null, true, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Debug, messageID, text, 0U, null, true, false);
 			}
 		}
 
@@ -509,25 +471,22 @@ namespace CyteLin
 		public unsafe void LogDebugScreen(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 2, this.m_nMessageID, text, 0U, null, true, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Debug, this.m_nMessageID, text, 0U, null, true, false);
 			}
 		}
 
 		[Conditional("VLOG"), Conditional("DEBUG"), Conditional("TRACE")]
 		public unsafe void LogDebugScreenIf([MarshalAs(UnmanagedType.U1)] bool condition, uint messageID, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 2, messageID, text, 0U, null, true, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Debug, messageID, text, 0U, null, true, false);
 				}
 			}
 		}
@@ -535,15 +494,13 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("TRACE"), Conditional("DEBUG")]
 		public unsafe void LogDebugScreenIf([MarshalAs(UnmanagedType.U1)] bool condition, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 2, this.m_nMessageID, text, 0U, null, true, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Debug, this.m_nMessageID, text, 0U, null, true, false);
 				}
 			}
 		}
@@ -551,11 +508,10 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("VLOG"), Conditional("DEBUG")]
 		public unsafe void LogDebugDumpScreen(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 2, messageID, text, dumpLen, dumpData, true, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Debug, messageID, text, dumpLen, dumpData, true, false);
 			}
 		}
 
@@ -563,25 +519,22 @@ namespace CyteLin
 		public unsafe void LogDebugDumpScreen(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 2, this.m_nMessageID, text, dumpLen, dumpData, true, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Debug, this.m_nMessageID, text, dumpLen, dumpData, true, false);
 			}
 		}
 
 		[Conditional("TRACE"), Conditional("DEBUG"), Conditional("VLOG")]
 		public unsafe void LogDebugDumpScreenIf([MarshalAs(UnmanagedType.U1)] bool condition, uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, messageID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 2, messageID, text, dumpLen, dumpData, true, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Debug, messageID, text, dumpLen, dumpData, true, false);
 				}
 			}
 		}
@@ -589,15 +542,13 @@ namespace CyteLin
 		[Conditional("DEBUG"), Conditional("VLOG"), Conditional("TRACE")]
 		public unsafe void LogDebugDumpScreenIf([MarshalAs(UnmanagedType.U1)] bool condition, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Debug, currentID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 2, this.m_nMessageID, text, dumpLen, dumpData, true, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Debug, this.m_nMessageID, text, dumpLen, dumpData, true, false);
 				}
 			}
 		}
@@ -609,11 +560,10 @@ namespace CyteLin
 		[Conditional("DEBUG"), Conditional("TRACE"), Conditional("VLOG")]
 		public unsafe void LogInfo(uint messageID, string format, params object[] args)
 		{
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 4, messageID, text, 0U, null, false, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Info, messageID, text, 0U, null, false, false);
 			}
 		}
 
@@ -621,25 +571,22 @@ namespace CyteLin
 		public unsafe void LogInfo(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 4, this.m_nMessageID, text, 0U, null, false, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Info, this.m_nMessageID, text, 0U, null, false, false);
 			}
 		}
 
 		[Conditional("TRACE"), Conditional("VLOG"), Conditional("DEBUG")]
 		public unsafe void LogInfoIf([MarshalAs(UnmanagedType.U1)] bool condition, uint messageID, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 4, messageID, text, 0U, null, false, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Info, messageID, text, 0U, null, false, false);
 				}
 			}
 		}
@@ -647,15 +594,13 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("DEBUG"), Conditional("TRACE")]
 		public unsafe void LogInfoIf([MarshalAs(UnmanagedType.U1)] bool condition, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 4, this.m_nMessageID, text, 0U, null, false, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Info, this.m_nMessageID, text, 0U, null, false, false);
 				}
 			}
 		}
@@ -663,11 +608,10 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("VLOG"), Conditional("DEBUG")]
 		public unsafe void LogInfoDump(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 4, messageID, text, dumpLen, dumpData, false, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Info, messageID, text, dumpLen, dumpData, false, false);
 			}
 		}
 
@@ -675,25 +619,22 @@ namespace CyteLin
 		public unsafe void LogInfoDump(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 4, this.m_nMessageID, text, dumpLen, dumpData, false, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Info, this.m_nMessageID, text, dumpLen, dumpData, false, false);
 			}
 		}
 
 		[Conditional("TRACE"), Conditional("DEBUG"), Conditional("VLOG")]
 		public unsafe void LogInfoDumpIf([MarshalAs(UnmanagedType.U1)] bool condition, uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 4, messageID, text, dumpLen, dumpData, false, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Info, messageID, text, dumpLen, dumpData, false, false);
 				}
 			}
 		}
@@ -701,15 +642,13 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("DEBUG"), Conditional("VLOG")]
 		public unsafe void LogInfoDumpIf([MarshalAs(UnmanagedType.U1)] bool condition, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 4, this.m_nMessageID, text, dumpLen, dumpData, false, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Info, this.m_nMessageID, text, dumpLen, dumpData, false, false);
 				}
 			}
 		}
@@ -717,11 +656,10 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("DEBUG"), Conditional("VLOG")]
 		public unsafe void LogInfoScreen(uint messageID, string format, params object[] args)
 		{
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 4, messageID, text, 0U, null, true, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Info, messageID, text, 0U, null, true, false);
 			}
 		}
 
@@ -729,25 +667,22 @@ namespace CyteLin
 		public unsafe void LogInfoScreen(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 4, this.m_nMessageID, text, 0U, null, true, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Info, this.m_nMessageID, text, 0U, null, true, false);
 			}
 		}
 
 		[Conditional("VLOG"), Conditional("DEBUG"), Conditional("TRACE")]
 		public unsafe void LogInfoScreenIf([MarshalAs(UnmanagedType.U1)] bool condition, uint messageID, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 4, messageID, text, 0U, null, true, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Info, messageID, text, 0U, null, true, false);
 				}
 			}
 		}
@@ -755,15 +690,13 @@ namespace CyteLin
 		[Conditional("DEBUG"), Conditional("VLOG"), Conditional("TRACE")]
 		public unsafe void LogInfoScreenIf([MarshalAs(UnmanagedType.U1)] bool condition, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 4, this.m_nMessageID, text, 0U, null, true, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Info, this.m_nMessageID, text, 0U, null, true, false);
 				}
 			}
 		}
@@ -771,11 +704,10 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("VLOG"), Conditional("DEBUG")]
 		public unsafe void LogInfoDumpScreen(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 4, messageID, text, dumpLen, dumpData, true, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Info, messageID, text, dumpLen, dumpData, true, false);
 			}
 		}
 
@@ -783,25 +715,22 @@ namespace CyteLin
 		public unsafe void LogInfoDumpScreen(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 4, this.m_nMessageID, text, dumpLen, dumpData, true, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Info, this.m_nMessageID, text, dumpLen, dumpData, true, false);
 			}
 		}
 
 		[Conditional("TRACE"), Conditional("VLOG"), Conditional("DEBUG")]
 		public unsafe void LogInfoDumpScreenIf([MarshalAs(UnmanagedType.U1)] bool condition, uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, messageID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 4, messageID, text, dumpLen, dumpData, true, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Info, messageID, text, dumpLen, dumpData, true, false);
 				}
 			}
 		}
@@ -809,15 +738,13 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("DEBUG"), Conditional("TRACE")]
 		public unsafe void LogInfoDumpScreenIf([MarshalAs(UnmanagedType.U1)] bool condition, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Info, currentID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 4, this.m_nMessageID, text, dumpLen, dumpData, true, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Info, this.m_nMessageID, text, dumpLen, dumpData, true, false);
 				}
 			}
 		}
@@ -829,11 +756,10 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("DEBUG"), Conditional("VLOG")]
 		public unsafe void LogWarn(uint messageID, string format, params object[] args)
 		{
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 8, messageID, text, 0U, null, false, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Warn, messageID, text, 0U, null, false, false);
 			}
 		}
 
@@ -841,25 +767,22 @@ namespace CyteLin
 		public unsafe void LogWarn(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 8, this.m_nMessageID, text, 0U, null, false, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Warn, this.m_nMessageID, text, 0U, null, false, false);
 			}
 		}
 
 		[Conditional("DEBUG"), Conditional("TRACE"), Conditional("VLOG")]
 		public unsafe void LogWarnIf([MarshalAs(UnmanagedType.U1)] bool condition, uint messageID, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 8, messageID, text, 0U, null, false, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Warn, messageID, text, 0U, null, false, false);
 				}
 			}
 		}
@@ -867,15 +790,13 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("DEBUG"), Conditional("TRACE")]
 		public unsafe void LogWarnIf([MarshalAs(UnmanagedType.U1)] bool condition, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 8, this.m_nMessageID, text, 0U, null, false, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Warn, this.m_nMessageID, text, 0U, null, false, false);
 				}
 			}
 		}
@@ -883,11 +804,10 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("DEBUG"), Conditional("TRACE")]
 		public unsafe void LogWarnDump(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 8, messageID, text, dumpLen, dumpData, false, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Warn, messageID, text, dumpLen, dumpData, false, false);
 			}
 		}
 
@@ -895,25 +815,22 @@ namespace CyteLin
 		public unsafe void LogWarnDump(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 8, this.m_nMessageID, text, dumpLen, dumpData, false, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Warn, this.m_nMessageID, text, dumpLen, dumpData, false, false);
 			}
 		}
 
 		[Conditional("TRACE"), Conditional("DEBUG"), Conditional("VLOG")]
 		public unsafe void LogWarnDumpIf([MarshalAs(UnmanagedType.U1)] bool condition, uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 8, messageID, text, dumpLen, dumpData, false, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Warn, messageID, text, dumpLen, dumpData, false, false);
 				}
 			}
 		}
@@ -921,15 +838,13 @@ namespace CyteLin
 		[Conditional("DEBUG"), Conditional("TRACE"), Conditional("VLOG")]
 		public unsafe void LogWarnDumpIf([MarshalAs(UnmanagedType.U1)] bool condition, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 8, this.m_nMessageID, text, dumpLen, dumpData, false, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Warn, this.m_nMessageID, text, dumpLen, dumpData, false, false);
 				}
 			}
 		}
@@ -937,11 +852,10 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("VLOG"), Conditional("DEBUG")]
 		public unsafe void LogWarnScreen(uint messageID, string format, params object[] args)
 		{
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 8, messageID, text, 0U, null, true, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Warn, messageID, text, 0U, null, true, false);
 			}
 		}
 
@@ -949,25 +863,22 @@ namespace CyteLin
 		public unsafe void LogWarnScreen(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 8, this.m_nMessageID, text, 0U, null, true, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Warn, this.m_nMessageID, text, 0U, null, true, false);
 			}
 		}
 
 		[Conditional("VLOG"), Conditional("TRACE"), Conditional("DEBUG")]
 		public unsafe void LogWarnScreenIf([MarshalAs(UnmanagedType.U1)] bool condition, uint messageID, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 8, messageID, text, 0U, null, true, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Warn, messageID, text, 0U, null, true, false);
 				}
 			}
 		}
@@ -975,15 +886,13 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("TRACE"), Conditional("DEBUG")]
 		public unsafe void LogWarnScreenIf([MarshalAs(UnmanagedType.U1)] bool condition, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 8, this.m_nMessageID, text, 0U, null, true, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Warn, this.m_nMessageID, text, 0U, null, true, false);
 				}
 			}
 		}
@@ -991,11 +900,10 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("TRACE"), Conditional("DEBUG")]
 		public unsafe void LogWarnDumpScreen(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 8, messageID, text, dumpLen, dumpData, true, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Warn, messageID, text, dumpLen, dumpData, true, false);
 			}
 		}
 
@@ -1003,25 +911,22 @@ namespace CyteLin
 		public unsafe void LogWarnDumpScreen(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 8, this.m_nMessageID, text, dumpLen, dumpData, true, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Warn, this.m_nMessageID, text, dumpLen, dumpData, true, false);
 			}
 		}
 
 		[Conditional("VLOG"), Conditional("TRACE"), Conditional("DEBUG")]
 		public unsafe void LogWarnDumpScreenIf([MarshalAs(UnmanagedType.U1)] bool condition, uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, messageID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 8, messageID, text, dumpLen, dumpData, true, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Warn, messageID, text, dumpLen, dumpData, true, false);
 				}
 			}
 		}
@@ -1029,15 +934,13 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("DEBUG"), Conditional("VLOG")]
 		public unsafe void LogWarnDumpScreenIf([MarshalAs(UnmanagedType.U1)] bool condition, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Warn, currentID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 8, this.m_nMessageID, text, dumpLen, dumpData, true, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Warn, this.m_nMessageID, text, dumpLen, dumpData, true, false);
 				}
 			}
 		}
@@ -1049,11 +952,10 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("DEBUG"), Conditional("VLOG")]
 		public unsafe void LogError(uint messageID, string format, params object[] args)
 		{
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 16, messageID, text, 0U, null, false, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Error, messageID, text, 0U, null, false, false);
 			}
 		}
 
@@ -1061,25 +963,22 @@ namespace CyteLin
 		public unsafe void LogError(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 16, this.m_nMessageID, text, 0U, null, false, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Error, this.m_nMessageID, text, 0U, null, false, false);
 			}
 		}
 
 		[Conditional("DEBUG"), Conditional("VLOG"), Conditional("TRACE")]
 		public unsafe void LogErrorIf([MarshalAs(UnmanagedType.U1)] bool condition, uint messageID, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 16, messageID, text, 0U, null, false, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Error, messageID, text, 0U, null, false, false);
 				}
 			}
 		}
@@ -1087,15 +986,13 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("DEBUG"), Conditional("TRACE")]
 		public unsafe void LogErrorIf([MarshalAs(UnmanagedType.U1)] bool condition, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 16, this.m_nMessageID, text, 0U, null, false, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Error, this.m_nMessageID, text, 0U, null, false, false);
 				}
 			}
 		}
@@ -1103,11 +1000,10 @@ namespace CyteLin
 		[Conditional("DEBUG"), Conditional("VLOG"), Conditional("TRACE")]
 		public unsafe void LogErrorDump(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 16, messageID, text, dumpLen, dumpData, false, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Error, messageID, text, dumpLen, dumpData, false, false);
 			}
 		}
 
@@ -1115,25 +1011,22 @@ namespace CyteLin
 		public unsafe void LogErrorDump(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 16, this.m_nMessageID, text, dumpLen, dumpData, false, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Error, this.m_nMessageID, text, dumpLen, dumpData, false, false);
 			}
 		}
 
 		[Conditional("TRACE"), Conditional("DEBUG"), Conditional("VLOG")]
 		public unsafe void LogErrorDumpIf([MarshalAs(UnmanagedType.U1)] bool condition, uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 16, messageID, text, dumpLen, dumpData, false, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Error, messageID, text, dumpLen, dumpData, false, false);
 				}
 			}
 		}
@@ -1141,15 +1034,13 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("DEBUG"), Conditional("TRACE")]
 		public unsafe void LogErrorDumpIf([MarshalAs(UnmanagedType.U1)] bool condition, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 16, this.m_nMessageID, text, dumpLen, dumpData, false, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Error, this.m_nMessageID, text, dumpLen, dumpData, false, false);
 				}
 			}
 		}
@@ -1157,11 +1048,10 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("VLOG"), Conditional("DEBUG")]
 		public unsafe void LogErrorScreen(uint messageID, string format, params object[] args)
 		{
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 16, messageID, text, 0U, null, true, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Error, messageID, text, 0U, null, true, false);
 			}
 		}
 
@@ -1169,25 +1059,22 @@ namespace CyteLin
 		public unsafe void LogErrorScreen(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 16, this.m_nMessageID, text, 0U, null, true, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Error, this.m_nMessageID, text, 0U, null, true, false);
 			}
 		}
 
 		[Conditional("VLOG"), Conditional("TRACE"), Conditional("DEBUG")]
 		public unsafe void LogErrorScreenIf([MarshalAs(UnmanagedType.U1)] bool condition, uint messageID, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 16, messageID, text, 0U, null, true, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Error, messageID, text, 0U, null, true, false);
 				}
 			}
 		}
@@ -1195,15 +1082,13 @@ namespace CyteLin
 		[Conditional("DEBUG"), Conditional("VLOG"), Conditional("TRACE")]
 		public unsafe void LogErrorScreenIf([MarshalAs(UnmanagedType.U1)] bool condition, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 16, this.m_nMessageID, text, 0U, null, true, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Error, this.m_nMessageID, text, 0U, null, true, false);
 				}
 			}
 		}
@@ -1211,11 +1096,10 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("DEBUG"), Conditional("TRACE")]
 		public unsafe void LogErrorDumpScreen(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 16, messageID, text, dumpLen, dumpData, true, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Error, messageID, text, dumpLen, dumpData, true, false);
 			}
 		}
 
@@ -1223,25 +1107,22 @@ namespace CyteLin
 		public unsafe void LogErrorDumpScreen(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 16, this.m_nMessageID, text, dumpLen, dumpData, true, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Error, this.m_nMessageID, text, dumpLen, dumpData, true, false);
 			}
 		}
 
 		[Conditional("TRACE"), Conditional("DEBUG"), Conditional("VLOG")]
 		public unsafe void LogErrorDumpScreenIf([MarshalAs(UnmanagedType.U1)] bool condition, uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, messageID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 16, messageID, text, dumpLen, dumpData, true, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Error, messageID, text, dumpLen, dumpData, true, false);
 				}
 			}
 		}
@@ -1249,15 +1130,13 @@ namespace CyteLin
 		[Conditional("DEBUG"), Conditional("VLOG"), Conditional("TRACE")]
 		public unsafe void LogErrorDumpScreenIf([MarshalAs(UnmanagedType.U1)] bool condition, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Error, currentID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 16, this.m_nMessageID, text, dumpLen, dumpData, true, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Error, this.m_nMessageID, text, dumpLen, dumpData, true, false);
 				}
 			}
 		}
@@ -1270,11 +1149,10 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("TRACE"), Conditional("DEBUG")]
 		public unsafe void LogFatal(uint messageID, string format, params object[] args)
 		{
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 32, messageID, text, 0U, null, false, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Fatal, messageID, text, 0U, null, false, false);
 			}
 		}
 
@@ -1282,25 +1160,22 @@ namespace CyteLin
 		public unsafe void LogFatal(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 32, this.m_nMessageID, text, 0U, null, false, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Fatal, this.m_nMessageID, text, 0U, null, false, false);
 			}
 		}
 
 		[Conditional("TRACE"), Conditional("DEBUG"), Conditional("VLOG")]
 		public unsafe void LogFatalIf([MarshalAs(UnmanagedType.U1)] bool condition, uint messageID, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 32, messageID, text, 0U, null, false, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Fatal, messageID, text, 0U, null, false, false);
 				}
 			}
 		}
@@ -1308,15 +1183,13 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("TRACE"), Conditional("DEBUG")]
 		public unsafe void LogFatalIf([MarshalAs(UnmanagedType.U1)] bool condition, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 32, this.m_nMessageID, text, 0U, null, false, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Fatal, this.m_nMessageID, text, 0U, null, false, false);
 				}
 			}
 		}
@@ -1324,11 +1197,10 @@ namespace CyteLin
 		[Conditional("DEBUG"), Conditional("VLOG"), Conditional("TRACE")]
 		public unsafe void LogFatalDump(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 32, messageID, text, dumpLen, dumpData, false, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Fatal, messageID, text, dumpLen, dumpData, false, false);
 			}
 		}
 
@@ -1336,25 +1208,22 @@ namespace CyteLin
 		public unsafe void LogFatalDump(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 32, this.m_nMessageID, text, dumpLen, dumpData, false, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Fatal, this.m_nMessageID, text, dumpLen, dumpData, false, false);
 			}
 		}
 
 		[Conditional("VLOG"), Conditional("DEBUG"), Conditional("TRACE")]
 		public unsafe void LogFatalDumpIf([MarshalAs(UnmanagedType.U1)] bool condition, uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 32, messageID, text, dumpLen, dumpData, false, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Fatal, messageID, text, dumpLen, dumpData, false, false);
 				}
 			}
 		}
@@ -1362,15 +1231,13 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("TRACE"), Conditional("DEBUG")]
 		public unsafe void LogFatalDumpIf([MarshalAs(UnmanagedType.U1)] bool condition, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 32, this.m_nMessageID, text, dumpLen, dumpData, false, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Fatal, this.m_nMessageID, text, dumpLen, dumpData, false, false);
 				}
 			}
 		}
@@ -1378,11 +1245,10 @@ namespace CyteLin
 		[Conditional("TRACE"), Conditional("DEBUG"), Conditional("VLOG")]
 		public unsafe void LogFatalScreen(uint messageID, string format, params object[] args)
 		{
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 32, messageID, text, 0U, null, true, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Fatal, messageID, text, 0U, null, true, false);
 			}
 		}
 
@@ -1390,25 +1256,22 @@ namespace CyteLin
 		public unsafe void LogFatalScreen(string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 32, this.m_nMessageID, text, 0U, null, true, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Fatal, this.m_nMessageID, text, 0U, null, true, false);
 			}
 		}
 
 		[Conditional("TRACE"), Conditional("VLOG"), Conditional("DEBUG")]
 		public unsafe void LogFatalScreenIf([MarshalAs(UnmanagedType.U1)] bool condition, uint messageID, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 32, messageID, text, 0U, null, true, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Fatal, messageID, text, 0U, null, true, false);
 				}
 			}
 		}
@@ -1416,15 +1279,13 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("DEBUG"), Conditional("TRACE")]
 		public unsafe void LogFatalScreenIf([MarshalAs(UnmanagedType.U1)] bool condition, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 32, this.m_nMessageID, text, 0U, null, true, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Fatal, this.m_nMessageID, text, 0U, null, true, false);
 				}
 			}
 		}
@@ -1432,11 +1293,10 @@ namespace CyteLin
 		[Conditional("VLOG"), Conditional("DEBUG"), Conditional("TRACE")]
 		public unsafe void LogFatalDumpScreen(uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 32, messageID, text, dumpLen, dumpData, true, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Fatal, messageID, text, dumpLen, dumpData, true, false);
 			}
 		}
 
@@ -1444,25 +1304,22 @@ namespace CyteLin
 		public unsafe void LogFatalDumpScreen(uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
 			uint currentID = this.m_nMessageID;
-			bool flag = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
-			if (flag)
+			if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID))
 			{
 				string text = string.Format(format, args);
-				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 32, this.m_nMessageID, text, dumpLen, dumpData, true, false);
+				VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Fatal, this.m_nMessageID, text, dumpLen, dumpData, true, false);
 			}
 		}
 
 		[Conditional("TRACE"), Conditional("VLOG"), Conditional("DEBUG")]
 		public unsafe void LogFatalDumpScreenIf([MarshalAs(UnmanagedType.U1)] bool condition, uint messageID, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, messageID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 32, messageID, text, dumpLen, dumpData, true, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Fatal, messageID, text, dumpLen, dumpData, true, false);
 				}
 			}
 		}
@@ -1470,15 +1327,13 @@ namespace CyteLin
 		[Conditional("DEBUG"), Conditional("TRACE"), Conditional("VLOG")]
 		public unsafe void LogFatalDumpScreenIf([MarshalAs(UnmanagedType.U1)] bool condition, uint dumpLen, byte[] dumpData, string format, params object[] args)
 		{
-			bool flag = condition;
-			if (flag)
+			if (condition)
 			{
 				uint currentID = this.m_nMessageID;
-				bool flag2 = VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID);
-				if (flag2)
+				if (VLoggerNative.IsLoggableLevel(this.m_pLogger, VLogLevel.Fatal, currentID))
 				{
 					string text = string.Format(format, args);
-					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, 32, this.m_nMessageID, text, dumpLen, dumpData, true, false);
+					VLogInterface.SendLog(this.m_pLogger, this.StackGatheringEnabled, 2, (int)VLogLevel.Fatal, this.m_nMessageID, text, dumpLen, dumpData, true, false);
 				}
 			}
 		}
@@ -1555,17 +1410,15 @@ namespace CyteLin
 		/// </summary>
 		protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
-			bool flag = disposing;
-			if (flag)
+			if (disposing)
 			{
-				CVLog* ptr = this.m_pLogger;
-				bool flag2 = ptr != null;
-				if (flag2)
+				CVLog* pLogger = this.m_pLogger;
+				if (pLogger != null)
 				{
 					// delete_CVLog has to receive the pointer before delete frees its memory.
 					// Swapping these two calls would hand delete_CVLog a freed block.
-					VLoggerNative.delete_CVLog(ptr);
-					VLoggerNative.delete(ptr);
+					VLoggerNative.delete_CVLog(pLogger);
+					VLoggerNative.delete(pLogger);
 					// Nulling the field makes a second Dispose a no-op instead of deleting the
 					// same block twice.
 					this.m_pLogger = null;
@@ -1585,12 +1438,11 @@ namespace CyteLin
 
 		private unsafe void ReleaseLogger()
 		{
-			CVLog* ptr = this.m_pLogger;
-			bool flag = ptr != null;
-			if (flag)
+			CVLog* pLogger = this.m_pLogger;
+			if (pLogger != null)
 			{
-				VLoggerNative.delete_CVLog(ptr);
-				VLoggerNative.delete(ptr);
+				VLoggerNative.delete_CVLog(pLogger);
+				VLoggerNative.delete(pLogger);
 			}
 		}
 
