@@ -32,7 +32,7 @@ namespace CyteLin
                 if (pMem != null)
                     pLogger = VLoggerNative.new_CVLog(pMem);
                 else
-                    pLogger = (CyteLin.CVLog*)null;
+                    pLogger = null;
                 bConstructed = true;
             }
             finally
@@ -40,7 +40,7 @@ namespace CyteLin
                 // Construction threw before bConstructed was set, so the raw block is released
                 // here; the exception still propagates to the caller.
                 if (!bConstructed)
-                    VLoggerNative.delete((void*)pMem);
+                    VLoggerNative.delete(pMem);
             }
             this.m_pLogger = pLogger;
         }
@@ -57,22 +57,21 @@ namespace CyteLin
             this.m_bStackGatheringEnabled = rhs.m_bStackGatheringEnabled;
             if (m_strLoggerName != rhs.m_strLoggerName)
             {
-                String t = rhs.m_strLoggerName;
-                m_strLoggerName = t;
-                VLogInterface.ChangeLoggerName(m_pLogger, t);
+                m_strLoggerName = rhs.m_strLoggerName;
+                VLogInterface.ChangeLoggerName(m_pLogger, m_strLoggerName);
             }
             return this;
         }
 
         private void CleanUpLogger()
         {
-            CyteLin.CVLog* pLogger = this.m_pLogger;
-            if (pLogger != (CyteLin.CVLog*)null)
+            CVLog* pLogger = this.m_pLogger;
+            if (pLogger != null)
             {
                 // The destructor runs before the memory is released, the reverse of the
                 // constructor's allocate-then-construct order.
                 VLoggerNative.delete_CVLog(pLogger);
-                VLoggerNative.delete((void*)pLogger);
+                VLoggerNative.delete(pLogger);
                 this.m_pLogger = null;
             }
         }
@@ -165,11 +164,11 @@ namespace CyteLin
             // nothing.
             if (disposing)
             {
-                CyteLin.CVLog* m_pLogger = this.m_pLogger;
-                if (m_pLogger != (CyteLin.CVLog*)null)
+                CVLog* pLogger = this.m_pLogger;
+                if (pLogger != null)
                 {
-                    VLoggerNative.delete_CVLog(m_pLogger);
-                    VLoggerNative.delete((void*)m_pLogger);
+                    VLoggerNative.delete_CVLog(pLogger);
+                    VLoggerNative.delete(pLogger);
                     // A second Dispose, or a call after it, then finds no logger.
                     this.m_pLogger = null;
                 }

@@ -164,7 +164,7 @@ namespace CyteLin
         /// </summary>
         public static unsafe void SetVLogServerAddress(string address, ushort portNumber) {
             IntPtr pStr = Marshal.StringToHGlobalUni(address);
-            VLogNative.VLogSetVLogServerAddress((char*)((void*)pStr), portNumber);
+            VLogNative.VLogSetVLogServerAddress((char*)pStr, portNumber);
             Marshal.FreeHGlobal(pStr);
         }
 
@@ -182,7 +182,7 @@ namespace CyteLin
         /// </summary>
         public static unsafe void SetWindowsEventSourceName(string sourceName) {
             IntPtr pStr = Marshal.StringToHGlobalUni(sourceName);
-            VLogNative.VLogSetWindowsEventSourceName((char*)((void*)pStr));
+            VLogNative.VLogSetWindowsEventSourceName((char*)pStr);
             Marshal.FreeHGlobal(pStr);
         }
 
