@@ -1,11 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Diagnostics;
-using global::System.Runtime.CompilerServices;
-using global::Microsoft.VisualC;
-using global::System;
-using global::System.Runtime.InteropServices;
-using global::CyteLin;
+using System.Runtime.CompilerServices;
 
 
 namespace CyteLin
