@@ -31,7 +31,7 @@ namespace CyteLin
             // The formatted string is discarded; the call exists only for what formatting itself
             // does. A null format throws ArgumentNullException, and a placeholder index beyond
             // args throws FormatException.
-            string unused = String.Format(format, args);
+            String.Format(format, args);
         }
 
         /// <summary>

@@ -310,7 +310,7 @@ namespace CyteLin
                 (VLogDiagnosticsTraceDebugControl.MessageLevel == VLogDiagnosticsTraceDebugControl.EnumLevels.VLogDebugLevel)
                     ? VLogLevel.VLogDebugLevel : VLogLevel.VLogTraceLevel;
             // The returned text is unused for plain writes. Only Fail shows it.
-            string debugMessageOut = VLogInterface.SendLog(
+            VLogInterface.SendLog(
                 VLogNative.VLogGetDebugHook(),
                 VLogDiagnosticsTraceDebugControl.StackGatheringEnabled,
                 2,
@@ -330,7 +330,7 @@ namespace CyteLin
             VLogLevel traceMessageLevel =
                 (VLogDiagnosticsTraceDebugControl.MessageLevel == VLogDiagnosticsTraceDebugControl.EnumLevels.VLogDebugLevel)
                     ? VLogLevel.VLogDebugLevel : VLogLevel.VLogTraceLevel;
-            string debugMessageOut = VLogInterface.SendLog(
+            VLogInterface.SendLog(
                 VLogNative.VLogGetDebugHook(),
                 VLogDiagnosticsTraceDebugControl.StackGatheringEnabled,
                 2,
