@@ -3,7 +3,7 @@ using System.Diagnostics;
 using System.Runtime.InteropServices;  // MarshalAs
 using VLogLevel = CyteLin.VLogLevel;
 using CyteLin;
-// This code is designed to compile with the 2.0NETFrameWork
+// This code is designed to compile with .NET Framework 2.0
 
 namespace CyteLin
 {
