@@ -1439,6 +1439,7 @@ namespace CyteLin
 			{
 				VLoggerNative.delete_CVLog(pLogger);
 				VLoggerNative.delete(pLogger);
+				this.m_pLogger = null;
 			}
 		}
 
