@@ -1,8 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.Runtime.InteropServices;  // MarshalAs
-using VLogLevel = CyteLin.VLogLevel;
-using CyteLin;
 // This code is designed to compile with .NET Framework 2.0
 
 namespace CyteLin

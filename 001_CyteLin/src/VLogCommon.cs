@@ -179,9 +179,9 @@ namespace CyteLin
             // caller.
             try
             {
-                System.Diagnostics.Debugger.Break();
+                Debugger.Break();
             }
-            catch (System.Security.SecurityException)
+            catch (SecurityException)
             {
                 return false;
             }
@@ -196,7 +196,7 @@ namespace CyteLin
             {
                 Debugger.Launch();
             }
-            catch (System.Security.SecurityException)
+            catch (SecurityException)
             {
                 return false;
             }
