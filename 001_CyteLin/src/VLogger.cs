@@ -9,7 +9,7 @@ namespace CyteLin
         /// <summary>
         /// Default message ID for every overload that takes none; the constructor starts it at 0.
         /// </summary>
-        private uint m_ucMessageID;
+        private uint m_nMessageID;
         private Boolean m_bStackGatheringEnabled;
         private String m_strLoggerName;
         private CVLog* m_pLogger;
@@ -20,7 +20,7 @@ namespace CyteLin
         {
             // Runs before the native logger is allocated, so it must not depend on m_pLogger.
             VLogInterface.ForClearingSystemErrorCode10041008("Dummy For clearing String handling Error code {0}", new object[] { 1 });
-            m_ucMessageID = 0;
+            m_nMessageID = 0;
             m_bStackGatheringEnabled = true;
             // Four bytes are reserved and then constructed in place. If the allocation returns
             // null, m_pLogger stays null and every later call hands null to the native side.
@@ -53,7 +53,7 @@ namespace CyteLin
         /// </summary>
         public VLogger op_Assign(VLogger rhs)
         {
-            this.m_ucMessageID = rhs.m_ucMessageID;
+            this.m_nMessageID = rhs.m_nMessageID;
             this.m_bStackGatheringEnabled = rhs.m_bStackGatheringEnabled;
             if (m_strLoggerName != rhs.m_strLoggerName)
             {
@@ -144,8 +144,8 @@ namespace CyteLin
 
         public uint MessageID
         {
-            get { return this.m_ucMessageID; }
-            set { this.m_ucMessageID = value; }
+            get { return this.m_nMessageID; }
+            set { this.m_nMessageID = value; }
         }
 
         public Boolean StackGatheringEnabled

@@ -12,7 +12,7 @@ namespace CyteLin
     {
         private static uint msgId = 0;
         private static EnumLevels msgLevel = EnumLevels.VLogTraceLevel;
-        private static bool enableCapture = true;
+        private static bool stackGatheringEnabled = true;
         private static bool assertUiEnabled = true;
         private static VLogTraceListener m_newListener;
         private static TraceListener m_orgDefaultListener;
@@ -82,9 +82,9 @@ namespace CyteLin
 
         public static bool StackGatheringEnabled {
             [return: MarshalAs(UnmanagedType.U1)]
-            get { return enableCapture; }
+            get { return stackGatheringEnabled; }
             [param: MarshalAs(UnmanagedType.U1)]
-            set { enableCapture = value; }
+            set { stackGatheringEnabled = value; }
         }
 
         public static bool AssertUiEnabled {
