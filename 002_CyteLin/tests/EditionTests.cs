@@ -13,8 +13,8 @@ using Xunit;
 namespace CyteLin.Tests
 {
     /// <summary>
-    /// One test a job through this edition's own names; the shared core's rules are tested in
-    /// 001_CyteLin's project.
+    /// One test for each of this edition's features, through its own names; the shared core's
+    /// rules are tested in 001_CyteLin's project.
     /// </summary>
     public class EditionTests : LogTestBase
     {
